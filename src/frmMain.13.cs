@@ -6,7 +6,6 @@ namespace ObteRo
 {
 	public partial class frmMain : Form
 	{
-		private byte[] recbuf;
 
 		private void decode_Fan(bool dBm)
 		{

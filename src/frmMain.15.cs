@@ -11,7 +11,6 @@ namespace ObteRo
 		: Form
 	{
 
-		byte[] recbuf;
 
 		private void decode_Remote(bool dBm)
 		{

@@ -10,22 +10,6 @@ namespace ObteRo
 {
     public partial class frmMain : Form
     {
-        private byte[] recbuf;
-        private string message;
-        private string strAsyncData;
-        private string strP1;
-        private ushort[] crc16tab;
-        private int RFXsensorVoltage;
-        private float RFXsensorTemperature;
-        TcpClient client;
-
-        internal virtual ComboBox selAsyncPolarity { get; set; }
-        internal virtual ComboBox selAsyncStopbits { get; set; }
-        internal virtual ComboBox selAsyncCmnd { get; set; }
-        internal virtual ComboBox selAsyncBits { get; set; }
-        internal virtual ComboBox selAsyncParity { get; set; }
-        internal virtual ComboBox selAsyncBaudrate { get; set; }
-
         void decode_Asyncport()
         {
             WriteMessage("Packettype    = Async port configuration");

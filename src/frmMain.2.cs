@@ -20,6 +20,7 @@ namespace ObteRo
             Load += new EventHandler(frmMain_Load);
             Closing += new CancelEventHandler(frmMain_Closing);
             InitializeComponent();
+            FillLists();
 
             sbr.Panels[0].Text = "Not connected";
             sbr.Panels[2].Text = "";

@@ -73,9 +73,6 @@ namespace ObteRo
                 case 4:
                     MenuItemCloselogfile_Click(MenuItemCloselogfile, new EventArgs());
                     break;
-                case 5:
-                    MenuItemCloselogfile_Click(MenuItemCloselogfile, new EventArgs());
-                    break;
                 default:
                     MenuItemExit_Click(MenuItemExit, new EventArgs());
                     break;

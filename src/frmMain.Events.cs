@@ -451,7 +451,7 @@ namespace ObteRo
                 return;
             }
 
-            if (Conversions.ToInteger(txtLighting4PulseTiming.Text) > 2000)
+            if (Conversions.ToInteger(txtLighting4PulseTiming.Text) >= 2000)
             {
                 _ = MessageBox.Show("Pulse timing must be < 2000", "Error");
                 return;
