@@ -54,6 +54,7 @@ namespace ObteRo
 			// 
 			// Button1
 			// 
+			this.Button1.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.Button1.Image = ((System.Drawing.Image)(resources.GetObject("Button1.Image")));
 			this.Button1.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.Button1.Location = new System.Drawing.Point(12, 151);
