@@ -33,14 +33,14 @@ namespace ObteRo.Tests
             return done();
         }
 
-        // Calls answer with the next modal form that is not one of the program's main windows.
-        public static void OnDialog(Action<Form> answer)
+        // Calls answer with the next form that opens and that is one the caller waits for.
+        public static void OnDialog(Action<Form> answer, Func<Form, bool> which = null)
         {
             var known = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !known.Contains(f) && f.Visible);
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !known.Contains(f) && f.Visible && (which == null || which(f)));
                 if (dialog == null) return;
                 timer.Stop();
                 timer.Dispose();
@@ -60,7 +60,7 @@ namespace ObteRo.Tests
         public static Func<string> ExpectMessage()
         {
             string text = null;
-            OnDialog(box => { text = MessageText(box); box.Close(); });
+            OnDialog(box => { text = MessageText(box); box.Close(); }, f => f.GetType().Name == "MessageBoxForm");
             return () => text;
         }
 
@@ -87,7 +87,7 @@ namespace ObteRo.Tests
                 options.IPport.Text = port;
                 options.RadioButtonTCP.Checked = true;
                 options.Button1.PerformClick();
-            });
+            }, f => f is Options);
             form.MenuItemConnect.PerformClick();
         }
     }
