@@ -801,6 +801,7 @@ namespace ObteRo
                 this.selLighting2UnitCode.Items.Clear();
                 for (i = 1; i <= 5; i++)
                     this.selLighting2UnitCode.Items.Add(i.ToString());
+                this.selLighting2UnitCode.SelectedIndex = 0;
                 this.selLighting2Command.Items.Clear();
                 this.selLighting2Command.Items.Add("Off");
                 this.selLighting2Command.Items.Add("On");

@@ -307,6 +307,7 @@ namespace ObteRo
 			Buffer[1] = 0x28;
 			Buffer[2] = Convert.ToByte(selCAMERAtype.SelectedIndex);
 			Buffer[3] = bytSeqNbr;
+			Buffer[4] = Convert.ToByte(selCameraHouseCode.SelectedIndex + 65);  //housecode
 			Buffer[5] = Convert.ToByte(selCAMERAcommand.SelectedIndex);  //command
 			Buffer[6] = 0; //signelevel/batterylevel
 
