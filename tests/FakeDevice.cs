@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using Xunit;
 
 namespace ObteRo.Tests
 {
@@ -39,7 +40,7 @@ namespace ObteRo.Tests
                     Received.Add(p);
                     if (p[1] >= 0x10)
                         Send(0x04, 0x02, 0x01, p[3], 0x00);
-                    else if (p[4] == 2 || p[4] == 3 || p[4] == 6)
+                    else if (p[4] == 2 || p[4] == 3 || p[4] == 6 || p[4] >= 8)
                         Send(0x14, 0x01, 0x00, p[3], p[4], Type, 0x01, (byte)(p[4] == 3 ? p[7] | ExtraMsg3 : 0), 0, (byte)(p[4] == 3 ? p[9] : 0), 0,
                              0x03, 0x02, 0x1C, 0x14, 0x64, 0, 0, 0, 0, 0);
                 }
@@ -96,6 +97,13 @@ namespace ObteRo.Tests
 
         public string Text => Form.TextBoxReceive.Text;
 
+        // Shows the tab, as its inputs and buttons only work while it is on top.
+        public frmMain On(Func<frmMain, System.Windows.Forms.TabPage> tab)
+        {
+            Form.TabControl1.SelectedTab = tab(Form);
+            return Form;
+        }
+
         // Clicks the button and returns the packet that arrives, once its ACK has been decoded.
         public byte[] Send(System.Windows.Forms.Button button)
         {
@@ -104,6 +112,16 @@ namespace ObteRo.Tests
             byte[] p = Device.Next(r => r[1] >= 0x10, 2000);
             Ui.Pump(() => Text.Contains("ACK, data correct transmitted"), 2000);
             return p;
+        }
+
+        // Clicks the button, answers the MessageBox that it shows, and returns its text; no packet may leave.
+        public string Refused(System.Windows.Forms.Button button)
+        {
+            var message = Ui.ExpectMessage();
+            button.PerformClick();
+            Ui.Pump(() => message() != null);
+            Assert.Null(Device.Next(r => r[1] >= 0x10, 300));
+            return message();
         }
 
         public void Dispose()

@@ -64,6 +64,23 @@ namespace ObteRo.Tests
             return () => text;
         }
 
+        // Types the file name into Mono's file dialog and presses its Save or Open button.
+        public static void ChooseFile(Form dialog, string path)
+        {
+            var controls = All(dialog).ToList();
+            controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open").PerformClick();
+        }
+
+        private static IEnumerable<Control> All(Control c)
+        {
+            foreach (Control child in c.Controls)
+            {
+                yield return child;
+                foreach (Control grand in All(child)) yield return grand;
+            }
+        }
+
         public static void ClickToolBar(frmMain form, int index)
         {
             MethodInfo click = typeof(ToolBar).GetMethod("OnButtonClick", BindingFlags.Instance | BindingFlags.NonPublic);

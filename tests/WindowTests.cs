@@ -84,7 +84,7 @@ namespace ObteRo.Tests
             using (var form = Ui.Start())
             {
                 form.cbxLogVerbose.Checked = true;
-                Ui.OnDialog(d => SaveAs(d, path));
+                Ui.OnDialog(d => Ui.ChooseFile(d, path));
                 form.MenuItemOpenLogfile.PerformClick();
                 Assert.True(form.MenuItemCloselogfile.Enabled);
                 Assert.True(form.ToolBar1.Buttons[4].Enabled);
@@ -96,23 +96,6 @@ namespace ObteRo.Tests
             Assert.Contains("Simulate: 0710010142020100", log);
             Assert.Contains("Command       = On", log);
             File.Delete(path);
-        }
-
-        // Types the file name into Mono's save dialog and presses Save.
-        private static void SaveAs(Form dialog, string path)
-        {
-            var controls = All(dialog).ToList();
-            controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-            controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> All(Control c)
-        {
-            foreach (Control child in c.Controls)
-            {
-                yield return child;
-                foreach (Control grand in All(child)) yield return grand;
-            }
         }
 
         [Fact]
