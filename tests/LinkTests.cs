@@ -110,6 +110,18 @@ namespace ObteRo.Tests
         }
 
         [Fact]
+        public void IncompletePacketIsFlushedAfterTimeout()
+        {
+            using (var s = new Session())
+            {
+                s.Device.Send(0x07, 0x10, 0x00);
+                Assert.True(Ui.Pump(() => s.Text.Contains(" Buffer flushed due to timeout")));
+                s.Device.Send(0x07, 0x10, 0x00, 0x01, 0x41, 0x01, 0x01, 0x00);
+                Assert.True(Ui.Pump(() => s.Text.Contains("Command       = On")));
+            }
+        }
+
+        [Fact]
         public void ReceivedPacketsAreDecodedWithTimestamp()
         {
             using (var s = new Session())

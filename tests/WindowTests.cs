@@ -53,6 +53,20 @@ namespace ObteRo.Tests
         }
 
         [Fact]
+        public void P1TelegramChecksumIsChecked()
+        {
+            using (var form = Ui.Start())
+            {
+                Ui.Simulate(form, "086201002F41420D0A");        // "/AB" header line
+                Ui.Simulate(form, "0A62010121393337380D0A");   // "!9378": CRC16 of "/AB\r\n!"
+                Assert.Contains("Checksum OK", form.TextBoxReceive.Text);
+                Ui.Simulate(form, "086201022F41420D0A");
+                Ui.Simulate(form, "0A62010321313233340D0A");   // "!1234"
+                Assert.Contains("Calculated checksum not OK:9378", form.TextBoxReceive.Text);
+            }
+        }
+
+        [Fact]
         public void EraseScreenFromMenuAndToolbar()
         {
             using (var form = Ui.Start())
