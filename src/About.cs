@@ -6,22 +6,12 @@ namespace ObteRo
     // Help > Supported products: the device families that the tabs of frmMain serve.
     public class About : Form
     {
-        private System.ComponentModel.IContainer components;
         internal ListBox lstFamilies;
         internal Button btnOK;
 
         public About()
         {
             InitializeComponent();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         [System.Diagnostics.DebuggerStepThrough()]

@@ -6,7 +6,6 @@ namespace ObteRo
     // Help > Copyright: the copyright and version of this assembly.
     public class Copyright : Form
     {
-        private System.ComponentModel.IContainer components;
         internal Label lblCopyright;
         internal Label lblVersion;
         internal Button btnOK;
@@ -16,15 +15,6 @@ namespace ObteRo
             InitializeComponent();
             lblCopyright.Text = My.MyProject.Application.Info.Copyright;
             lblVersion.Text = "Version: " + My.MyProject.Application.Info.Version.ToString();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         [System.Diagnostics.DebuggerStepThrough()]
