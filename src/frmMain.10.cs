@@ -657,7 +657,7 @@ namespace ObteRo
             if (recbuf[2] <= 2)
             {
                 WriteMessage("Sequence nbr  = " + recbuf[3].ToString());
-                WriteMessage("ID            = " + Conversion.Hex(recbuf[4]) + Strings.Right("0" + Conversion.Hex(recbuf[5]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[6]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[7]), 2) + " decimal:" + Conversions.ToString(recbuf[4] * 0x1000000 + recbuf[5] * 0x10000 + recbuf[6] * 0x100 + recbuf[7]));
+                WriteMessage("ID            = " + Conversion.Hex(recbuf[4]) + Strings.Right("0" + Conversion.Hex(recbuf[5]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[6]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[7]), 2) + " decimal:" + Conversions.ToString((long)recbuf[4] * 0x1000000 + recbuf[5] * 0x10000 + recbuf[6] * 0x100 + recbuf[7]));
                 WriteMessage("Unit          = " + recbuf[8].ToString());
                 WriteMessage("Command       = ", false);
                 switch (recbuf[9])

@@ -373,7 +373,7 @@ namespace ObteRo
 					{
 						WriteMessage("subtype       = Smartwares");
 						WriteMessage("Sequence nbr  = " + recbuf[3].ToString());
-						WriteMessage("ID            = " + Conversion.Hex(recbuf[4]) + Strings.Right("0" + Conversion.Hex(recbuf[5]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[6]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[7]), 2) + " decimal:" + checked(recbuf[4] * 0x1000000 + recbuf[5] * 0x10000 + recbuf[6] * 0x100 + (int)recbuf[7]));
+						WriteMessage("ID            = " + Conversion.Hex(recbuf[4]) + Strings.Right("0" + Conversion.Hex(recbuf[5]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[6]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[7]), 2) + " decimal:" + checked((long)recbuf[4] * 0x1000000 + recbuf[5] * 0x10000 + recbuf[6] * 0x100 + (int)recbuf[7]));
 						WriteMessage("Unit          = " + Conversions.ToString(recbuf[8]));
 						WriteMessage("Command       = ", false);
 						switch (recbuf[9])

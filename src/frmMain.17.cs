@@ -239,19 +239,19 @@ namespace ObteRo
 					WriteMessage("Temperature   = -" + Math.Round(((recbuf[7] & 0x7F) * 256 + recbuf[8]) / 10D, 2) + " °C");
                 }
             }
-			if(recbuf[6] < 3)
+			if(recbuf[6] < 30)
 			{
 				WriteMessage("Description = Low");
             }
-			else if(recbuf[6] < 6)
+			else if(recbuf[6] < 60)
 			{
 				WriteMessage("Description = Medium");
             }
-			else if(recbuf[6] < 8)
+			else if(recbuf[6] < 80)
 			{
 				WriteMessage("Description = High");
             }
-			else if(recbuf[6] < 11)
+			else if(recbuf[6] < 110)
 			{
 				WriteMessage("Description = Very high");
             }

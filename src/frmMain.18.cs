@@ -495,7 +495,7 @@ namespace ObteRo
                         else
                         {
                             WriteMessage("msg           = " + Math.Round(-(checked((recbuf[5] & 127) * 256 + recbuf[6]) / 100d), 2).ToString() + " °C");
-                            RFXsensorTemperature = 0f;
+                            RFXsensorTemperature = (float)Math.Round(-(checked((recbuf[5] & 127) * 256 + recbuf[6]) / 100d), 2);
                         }
 
                         break;

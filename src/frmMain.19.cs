@@ -495,14 +495,19 @@ namespace ObteRo
                     this.WriteMessage("Interference");
                     break;
                 case 2:
+                    this.WriteMessage("");
                     break;
                 case 3:
+                    this.WriteMessage("");
                     break;
                 case 4:
                     this.WriteMessage("Noise");
                     break;
                 case 8:
                     this.WriteMessage("Strike");
+                    break;
+                default:
+                    this.WriteMessage("unknown");
                     break;
             }
             this.WriteMessage("Distance      = ", false);

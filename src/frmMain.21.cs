@@ -17,6 +17,11 @@ namespace ObteRo
             LightingMessage[3] = bytSeqNbr;
             LightingMessage[4] = checked((byte)selLighting6ID1.SelectedIndex);
             LightingMessage[5] = checked((byte)selLighting6ID2.SelectedIndex);
+            if (LightingMessage[4] == 0 & LightingMessage[5] == 0)
+            {
+                MessageBox.Show("select an ID different from all zeroes", "Error");
+                return;
+            }
             if (selLighting6Type.SelectedIndex == 0)
             {
                 LightingMessage[6] = checked((byte)(selLighting6Groupcode.SelectedIndex + 65));
@@ -62,11 +67,6 @@ namespace ObteRo
             LightingMessage[7] = checked((byte)(selLighting6Unitcode.SelectedIndex + 1));
             LightingMessage[8] = checked((byte)selLighting6Command.SelectedIndex);
             LightingMessage[11] = 0;
-            if (LightingMessage[4] == 0 & LightingMessage[5] == 0)
-            {
-                MessageBox.Show("select an ID different from all zeroes", "Error");
-                return;
-            }
             WriteCom(LightingMessage, "Lighting6 command");
         }
 
@@ -144,8 +144,8 @@ namespace ObteRo
                         selChimeSound.Enabled = false;
                         selChimeSound.Visible = false;
                         ComboBox soundCombo = selChimeSound;
-                        soundCombo.Visible = true;
-                        soundCombo.Enabled = true;
+                        soundCombo.Visible = false;
+                        soundCombo.Enabled = false;
                         soundCombo.Items.Clear();
                         var i = 0;
                         do

@@ -57,6 +57,13 @@ namespace ObteRo
 					selBlinds1Command.Items.Add("Stop");
 					selBlinds1Command.Items.Add("Confirm");
 					
+					selBlinds1ID1.Items.Clear();
+					for (i = 0; i <= 255; i++)
+					{
+						selBlinds1ID1.Items.Add(Strings.Right("0" + Conversion.Hex(i), 2));
+					}
+
+					selBlinds1ID1.SelectedIndex = 0;
 					selBlinds1ID1.Visible = true;
 
 					selBlinds1ID2.Items.Clear();
@@ -155,6 +162,12 @@ namespace ObteRo
 					selBlinds1Command.Items.Add("Up");
 					selBlinds1Command.Items.Add("Stop");
 					
+					selBlinds1ID1.Items.Clear();
+					for (i = 0; i <= 255; i++)
+					{
+						selBlinds1ID1.Items.Add(Strings.Right("0" + Conversion.Hex(i), 2));
+					}
+
 					selBlinds1ID1.SelectedIndex = 26;
 					selBlinds1ID1.Visible = true;
 
@@ -331,6 +344,13 @@ namespace ObteRo
 					selBlinds1Command.Items.Add("Stop");
 					selBlinds1Command.Items.Add("Confirm");
 					
+					selBlinds1ID1.Items.Clear();
+					for (i = 0; i <= 255; i++)
+					{
+						selBlinds1ID1.Items.Add(Strings.Right("0" + Conversion.Hex(i), 2));
+					}
+
+					selBlinds1ID1.SelectedIndex = 0;
 					selBlinds1ID1.Visible = true;
 
 					selBlinds1ID2.Items.Clear();
@@ -718,6 +738,7 @@ namespace ObteRo
 				case 11:
 				case 12:
 				case 13:
+				case 14:
 				case 15:
 				case 16:
 				case 17:

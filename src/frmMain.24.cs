@@ -269,7 +269,7 @@ namespace ObteRo
 			Buffer[4] = Convert.ToByte(selRemoteChannel.SelectedIndex); //channel
 			Buffer[5] = Convert.ToByte(selRemoteCommand.SelectedIndex); //command
 
-			if (selRemoteChannel.SelectedIndex == 1)
+			if (selRemoteType.SelectedIndex == 1)
 			{
 				Buffer[6] = bytRemoteToggle; //toggle bit
 

@@ -173,14 +173,14 @@ namespace ObteRo
                         return;
                     }
 
-                    if (Conversions.ToShort(txtFS20timer.Text) < 0 | Conversions.ToShort(txtFS20timer.Text) > 15360)
+                    if (Conversions.ToDouble(txtFS20timer.Text) < 0 | Conversions.ToDouble(txtFS20timer.Text) > 15360)
                     {
                         MessageBox.Show("Timer must be between 0 and 15360", "Error");
                         return;
                     }
 
 
-                    if (Conversions.ToInteger(txtFS20timer.Text) == 0)
+                    if (Conversions.ToDouble(txtFS20timer.Text) == 0)
                     {
                         data[(int)FS20.cmd2] = 0;
                     }
@@ -188,7 +188,7 @@ namespace ObteRo
                     {
                         data[(int)FS20.cmd1] |= 0x20;
 
-                        Timer = (ushort)(Conversions.ToShort(txtFS20timer.Text) * 4);
+                        Timer = (ushort)(Conversions.ToDouble(txtFS20timer.Text) * 4);
 
                         data[(int)FS20.cmd2] = 0;
                         for (byte m = 0; m < 16; m++)
@@ -219,21 +219,21 @@ namespace ObteRo
                             return;
                         }
 
-                        if (Conversions.ToShort(txtFS20timer.Text) < 0 | Conversions.ToShort(txtFS20timer.Text) > 63.25)
+                        if (Conversions.ToDouble(txtFS20timer.Text) < 0 | Conversions.ToDouble(txtFS20timer.Text) > 63.25)
                         {
                             MessageBox.Show("Timer must be between 0 and " + (63.25).ToString(), "Error");
                             return;
                         }
 
 
-                        if (Conversions.ToInteger(txtFS20timer.Text) == 0)
+                        if (Conversions.ToDouble(txtFS20timer.Text) == 0)
                         {
                             data[(int)FS20.cmd2] = 0;
                         }
                         else
                         {
                             data[(int)FS20.cmd1] |= 0x20;
-                            data[(int)FS20.cmd2] = (byte)Math.Round(Conversions.ToShort(txtFS20timer.Text) / 0.25);
+                            data[(int)FS20.cmd2] = (byte)Math.Round(Conversions.ToDouble(txtFS20timer.Text) / 0.25);
                         }
                     }
                     else
@@ -252,12 +252,13 @@ namespace ObteRo
 
         private void btnRAW_Click(object sender, EventArgs e)
         {
-            byte[] data = new byte[253];
+            byte[] data = new byte[255];
             short i;
             string line;
             string filespec;
             bool complete = false;
             OpenFileDialog ofdlg = new OpenFileDialog();
+            StreamReader objReader = null;
 
             try
             {
@@ -278,7 +279,7 @@ namespace ObteRo
                     }
 
                     
-                    StreamReader objReader = new StreamReader(filespec);
+                    objReader = new StreamReader(filespec);
 
                     data[0] = 0xFC;
                     data[1] = 0x7F;
@@ -379,6 +380,7 @@ namespace ObteRo
             {
                 ProjectData.SetProjectError(localException);
                 Exception ex = localException;
+                objReader?.Close();
                 WriteMessage("Error:" + ex.ToString(), true);
                 ProjectData.ClearProjectError();
             }

@@ -274,8 +274,8 @@ namespace ObteRo
 			trxType43392 = 83,
 			trxType43342 = 84,
 			trxType868 = 85,
-			trxTypeIOT433 = 86,
-			trxTypeIOT868 = 87,
+			trxTypeIOT433 = 92,
+			trxTypeIOT868 = 93,
 			trxType43450 = 95,
 		}
 		

@@ -325,7 +325,8 @@ namespace ObteRo
                 int bytesread = 0;
                 bytesread = client.GetStream().EndRead(ar);
                 ProcessNewTCPData(TCPData, 0, bytesread);
-                client.GetStream().BeginRead(TCPData, 0, 1024, TCPDataReceived, null);
+                if (bytesread > 0)
+                    client.GetStream().BeginRead(TCPData, 0, 1024, TCPDataReceived, null);
 
             }
             catch (Exception ex)

@@ -674,7 +674,7 @@ namespace ObteRo
                 case 21:
                     {
                         WriteMessage("id1-4         = " + Strings.Right("0" + Conversion.Hex(recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[5]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[6]), 2) + Conversion.Hex(recbuf[7] >> 4) + " decimal:" + checked(recbuf[4] * 1048576 + recbuf[5] * 4096 + recbuf[6] * 16 + (recbuf[7] >> 4)));
-                        if (recbuf[7] == 0)
+                        if ((recbuf[7] & 15) == 0)
                         {
                             WriteMessage("Unit          = All");
                         }
@@ -704,7 +704,7 @@ namespace ObteRo
                 case 9:
                     {
                         WriteMessage("id2-4         = " + Strings.Right("0" + Conversion.Hex(recbuf[5]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[6]), 2) + Conversion.Hex(recbuf[7] >> 4) + " decimal:" + checked(recbuf[5] * 4096 + recbuf[6] * 16 + (recbuf[7] >> 4)));
-                        if (recbuf[7] == 0)
+                        if ((recbuf[7] & 15) == 0)
                         {
                             WriteMessage("Unit          = All");
                         }

@@ -138,7 +138,7 @@ namespace ObteRo
 
                     string ipnumb = Options.IPnumber.Text;
                     int ipportnr;
-                    if (Versioned.IsNumeric(Options.IPport.Text))
+                    if (Versioned.IsNumeric(Options.IPport.Text) && Conversions.ToDouble(Options.IPport.Text) >= 0 && Conversions.ToDouble(Options.IPport.Text) <= 65535)
                     {
                         ipportnr = Conversions.ToInteger(Options.IPport.Text);
                     }
@@ -263,6 +263,7 @@ namespace ObteRo
                 {
                     ProjectData.SetProjectError(exc);
                     Exception ex = exc;
+                    MessageBox.Show("Unable to open log file: " + ex.Message, "Error");
                     ProjectData.ClearProjectError();
                 }
             }

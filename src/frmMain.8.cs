@@ -627,7 +627,7 @@ namespace ObteRo
                                                     WriteMessage("disabled");
                                                 }
 
-                                                WriteMessage("Davis ID          = " + Conversions.ToString(ToString()[recbuf[11] & 7]));
+                                                WriteMessage("Davis ID          = " + Conversions.ToString(recbuf[11] & 7));
                                                 break;
                                             }
 

@@ -168,7 +168,7 @@ namespace ObteRo
                                             break;
                                         case 21:
                                             WriteMessage("RFX868");
-                                            tbxFWtype.Text = "RFXtrx868XL";
+                                            tbxFWtype.Text = "RFX868";
                                             break;
                                         case 22:
                                             WriteMessage("ProXL95");

@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using System.Threading;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -37,6 +39,11 @@ namespace ObteRo.Tests
                 Assert.Equal("Enter a valid Port number", message());
 
                 message = Ui.ExpectMessage();
+                Ui.Connect(form, "127.0.0.1", "70000");
+                Assert.True(Ui.Pump(() => message() != null));
+                Assert.Equal("Enter a valid Port number", message());
+
+                message = Ui.ExpectMessage();
                 Ui.Connect(form, "", device.Port);
                 Assert.True(Ui.Pump(() => message() != null));
                 Assert.Equal("Enter a valid IP address", message());
@@ -65,6 +72,14 @@ namespace ObteRo.Tests
                 Assert.Equal("Not connected", s.Form.sbr.Panels[0].Text);
                 Assert.True(s.Form.ToolBar1.Buttons[0].Enabled);
                 Assert.False(s.Form.ToolBar1.Buttons[1].Enabled);
+            }
+            using (var s = new Session())
+            {
+                s.Device.Dispose();     // the far end closes the connection: the program waits idle
+                Ui.Pump(() => false, 300);
+                TimeSpan cpu = Process.GetCurrentProcess().TotalProcessorTime;
+                Thread.Sleep(1000);
+                Assert.True(Process.GetCurrentProcess().TotalProcessorTime - cpu < TimeSpan.FromMilliseconds(500));
             }
         }
 

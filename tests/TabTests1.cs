@@ -235,6 +235,15 @@ namespace ObteRo.Tests
                 Ui.OnDialog(d => d.DialogResult = DialogResult.Yes, d => d.GetType().Name == "MessageBoxForm");
                 p = s.Send(f.btnBlinds1);
                 Assert.Equal(P(p, 0x09, 0x19, 0x12, 0, 0x10, 0x30, 0x34, 0x00, 0x06, 0x00), p);
+                f.selBlinds1Type.SelectedIndex = 5;
+                Assert.Equal("1A", f.selBlinds1ID1.SelectedItem);
+                f.selBlinds1Type.SelectedIndex = 18;
+                f.selBlinds1Type.SelectedIndex = 2;
+                f.selBlinds1ID1.SelectedIndex = 0x21;
+                Assert.Equal(0x21, s.Send(f.btnBlinds1)[4]);
+                f.selBlinds1Type.SelectedIndex = 14;
+                f.selBlinds1UnitCode.SelectedItem = "5";
+                Assert.Equal(0x04, s.Send(f.btnBlinds1)[7]);
             }
         }
 

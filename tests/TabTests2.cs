@@ -167,11 +167,11 @@ namespace ObteRo.Tests
             using (var s = new Session())
             {
                 var f = s.On(x => x.TabRemote);
-                f.selRemoteType.SelectedIndex = 2;
+                f.selRemoteType.SelectedIndex = 1;
                 f.selRemoteCommand.SelectedIndex = 0x2A;
                 f.selRemoteChannel.SelectedIndex = 1;
                 byte[] p = s.Send(f.btnRemote);
-                Assert.Equal(P(p, 0x06, 0x30, 0x02, 0, 0x01, 0x2A, 0x00), p);
+                Assert.Equal(P(p, 0x06, 0x30, 0x01, 0, 0x01, 0x2A, 0x00), p);
                 Assert.Equal(0x01, s.Send(f.btnRemote)[6]);
                 f.selRemoteType.SelectedIndex = 3;
                 f.selRemoteChannel.SelectedIndex = 5;
@@ -329,7 +329,11 @@ namespace ObteRo.Tests
                 Assert.Equal(new byte[] { 0x36, 0x4F }, s.Send(f.btnFS20).Skip(7).Take(2).ToArray());
                 f.txtFS20timer.Text = "soon";
                 Assert.Equal("Timer must be a numeric value!", s.Refused(f.btnFS20));
+                f.txtFS20timer.Text = "40000";
+                Assert.Equal("Timer must be between 0 and 15360", s.Refused(f.btnFS20));
                 f.selFS20cmd.SelectedIndex = 16;
+                f.txtFS20timer.Text = "1.5";
+                Assert.Equal(new byte[] { 0x30, 0x06 }, s.Send(f.btnFS20).Skip(7).Take(2).ToArray());
                 f.txtFS20timer.Text = "100";
                 Assert.Equal("Timer must be between 0 and 63.25", s.Refused(f.btnFS20));
             }

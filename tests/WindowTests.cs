@@ -31,11 +31,15 @@ namespace ObteRo.Tests
             {
                 Ui.Simulate(form, TempHum);
                 Ui.Simulate(form, Lighting1.ToLower());
+                Ui.Simulate(form, "09570100123419000059");             // UV index 2.5
+                Ui.Simulate(form, "0D00000003550000000000050000");     // Set Mode for 868 MHz with Davis ID 5
                 string text = form.TextBoxReceive.Text;
                 Assert.Contains("Temperature   = 14.5 °C", text);
                 Assert.Contains("Humidity      = 58", text);
                 Assert.Contains("subtype       = ARC", text);
                 Assert.Contains("housecode     = B", text);
+                Assert.Contains("UV Level      = 2.5\r\nDescription = Low", text);
+                Assert.Contains("Davis ID          = 5", text);
             }
         }
 
