@@ -475,37 +475,37 @@ namespace ObteRo
 
             _sendbuf[6] = (byte)this.selOutputPWR.SelectedIndex;
 
-            if (this.MessageThreeBitSeven.Checked)
+            if (this.cbxmsg3_7.Checked)
             { _sendbuf[7] = 0x80; }
             else
             { _sendbuf[7] = 0x0; }
-            if (this.MessageThreeBitSix.Checked)
+            if (this.cbxmsg3_6.Checked)
             { _sendbuf[7] = (byte)(_sendbuf[7] + 0x40); }
-            if (this.MessageThreeBitFive.Checked)
+            if (this.cbxmsg3_5.Checked)
             { _sendbuf[7] = (byte)(_sendbuf[7] + 0x20); }
-            if (this.MessageThreeBitFour.Checked)
+            if (this.cbxmsg3_4.Checked)
             { _sendbuf[7] = (byte)(_sendbuf[7] + 0x10); }
-            if (this.MessageThreeBitThree.Checked)
+            if (this.cbxmsg3_3.Checked)
             { _sendbuf[7] = (byte)(_sendbuf[7] + 0x8); }
-            if (this.MessageThreeBitTwo.Checked)
+            if (this.cbxmsg3_2.Checked)
             { _sendbuf[7] = (byte)(_sendbuf[7] + 0x4); }
-            if (this.MessageThreeBitOne.Checked)
+            if (this.cbxmsg3_1.Checked)
             { _sendbuf[7] = (byte)(_sendbuf[7] + 0x2); }
             if (this.cbxmsg3_0.Checked)
             { _sendbuf[7] = (byte)(_sendbuf[7] + 0x1); }
 
             _sendbuf[8] = 0;
-            if (this.MessageFourBitSeven.Checked)
+            if (this.cbxmsg4_7.Checked)
             { _sendbuf[8] = (byte)(_sendbuf[8] + 0x80); }
-            if (this.MessageFourBitSix.Checked)
+            if (this.cbxmsg4_6.Checked)
             { _sendbuf[8] = (byte)(_sendbuf[8] + 0x40); }
-            if (this.MessageFourBitFive.Checked)
+            if (this.cbxmsg4_5.Checked)
             { _sendbuf[8] = (byte)(_sendbuf[8] + 0x20); }
-            if (this.MessageFourBitFour.Checked)
+            if (this.cbxmsg4_4.Checked)
             { _sendbuf[8] = (byte)(_sendbuf[8] + 0x10); }
-            if (this.MessageFourBitThree.Checked)
+            if (this.cbxmsg4_3.Checked)
             { _sendbuf[8] = (byte)(_sendbuf[8] + 0x8); }
-            if (this.MessageFourBitTwo.Checked)
+            if (this.cbxmsg4_2.Checked)
             { _sendbuf[8] = (byte)(_sendbuf[8] + 0x4); }
             if (this.cbxmsg4_1.Checked)
             { _sendbuf[8] = (byte)(_sendbuf[8] + 0x2); }
@@ -513,21 +513,21 @@ namespace ObteRo
             { _sendbuf[8] = (byte)(_sendbuf[8] + 0x1); }
 
             _sendbuf[9] = 0;
-            if (this.MessageFiveBitSeven.Checked)
+            if (this.cbxmsg5_7.Checked)
             { _sendbuf[9] = (byte)(_sendbuf[9] + 0x80); }
-            if (this.MessageFiveBitSix.Checked)
+            if (this.cbxmsg5_6.Checked)
             { _sendbuf[9] = (byte)(_sendbuf[9] + 0x40); }
-            if (this.MessageFiveBitFive.Checked)
+            if (this.cbxmsg5_5.Checked)
             { _sendbuf[9] = (byte)(_sendbuf[9] + 0x20); }
             if (this.cbxmsg5_4.Checked)
             { _sendbuf[9] = (byte)(_sendbuf[9] + 0x10); }
-            if (this.MessageFiveBitThree.Checked)
+            if (this.cbxmsg5_3.Checked)
             { _sendbuf[9] = (byte)(_sendbuf[9] + 0x8); }
-            if (this.MessageFiveBitTwo.Checked)
+            if (this.cbxmsg5_2.Checked)
             { _sendbuf[9] = (byte)(_sendbuf[9] + 0x4); }
-            if (this.MessageFiveBitOne.Checked)
+            if (this.cbxmsg5_1.Checked)
             { _sendbuf[9] = (byte)(_sendbuf[9] + 0x2); }
-            if (this.MessageFiveBitZero.Checked)
+            if (this.cbxmsg5_0.Checked)
             { _sendbuf[9] = (byte)(_sendbuf[9] + 0x1); }
 
             _sendbuf[10] = 0;

@@ -724,7 +724,7 @@ namespace ObteRo
             }
         }
 
-        internal virtual CheckBox MessageThreeBitSeven
+        internal virtual CheckBox cbxmsg3_7
         {
             get
             {
@@ -737,7 +737,7 @@ namespace ObteRo
             }
         }
 
-        internal virtual CheckBox MessageThreeBitSix
+        internal virtual CheckBox cbxmsg3_6
         {
             get
             {
@@ -750,7 +750,7 @@ namespace ObteRo
             }
         }
 
-        internal virtual CheckBox MessageThreeBitFive
+        internal virtual CheckBox cbxmsg3_5
         {
             get
             {
@@ -763,7 +763,7 @@ namespace ObteRo
             }
         }
 
-        internal virtual CheckBox MessageThreeBitFour
+        internal virtual CheckBox cbxmsg3_4
         {
             get
             {
@@ -776,7 +776,7 @@ namespace ObteRo
             }
         }
 
-        internal virtual CheckBox MessageThreeBitThree
+        internal virtual CheckBox cbxmsg3_3
         {
             get
             {
@@ -789,7 +789,7 @@ namespace ObteRo
             }
         }
 
-        internal virtual CheckBox MessageThreeBitTwo
+        internal virtual CheckBox cbxmsg3_2
         {
             get
             {
@@ -802,7 +802,7 @@ namespace ObteRo
             }
         }
 
-        internal virtual CheckBox MessageThreeBitOne
+        internal virtual CheckBox cbxmsg3_1
         {
             get
             {
@@ -815,7 +815,7 @@ namespace ObteRo
             }
         }
 
-        internal virtual CheckBox MessageFiveBitSeven
+        internal virtual CheckBox cbxmsg5_7
         {
             get
             {
@@ -828,7 +828,7 @@ namespace ObteRo
             }
         }
 
-        internal virtual CheckBox MessageFiveBitSix
+        internal virtual CheckBox cbxmsg5_6
         {
             get
             {
@@ -841,7 +841,7 @@ namespace ObteRo
             }
         }
 
-        internal virtual CheckBox MessageFiveBitFive
+        internal virtual CheckBox cbxmsg5_5
         {
             get
             {
@@ -854,7 +854,7 @@ namespace ObteRo
             }
         }
 
-        internal virtual CheckBox MessageFiveBitThree
+        internal virtual CheckBox cbxmsg5_3
         {
             get
             {
@@ -867,7 +867,7 @@ namespace ObteRo
             }
         }
 
-        internal virtual CheckBox MessageFiveBitTwo
+        internal virtual CheckBox cbxmsg5_2
         {
             get
             {
@@ -880,7 +880,7 @@ namespace ObteRo
             }
         }
 
-        internal virtual CheckBox MessageFiveBitOne
+        internal virtual CheckBox cbxmsg5_1
         {
             get
             {
@@ -893,7 +893,7 @@ namespace ObteRo
             }
         }
 
-        internal virtual CheckBox MessageFiveBitZero
+        internal virtual CheckBox cbxmsg5_0
         {
             get
             {
@@ -906,7 +906,7 @@ namespace ObteRo
             }
         }
 
-        internal virtual CheckBox MessageFourBitSeven
+        internal virtual CheckBox cbxmsg4_7
         {
             get
             {
@@ -919,7 +919,7 @@ namespace ObteRo
             }
         }
 
-        internal virtual CheckBox MessageFourBitSix
+        internal virtual CheckBox cbxmsg4_6
         {
             get
             {
@@ -932,7 +932,7 @@ namespace ObteRo
             }
         }
 
-        internal virtual CheckBox MessageFourBitFive
+        internal virtual CheckBox cbxmsg4_5
         {
             get
             {
@@ -945,7 +945,7 @@ namespace ObteRo
             }
         }
 
-        internal virtual CheckBox MessageFourBitFour
+        internal virtual CheckBox cbxmsg4_4
         {
             get
             {
@@ -958,7 +958,7 @@ namespace ObteRo
             }
         }
 
-        internal virtual CheckBox MessageFourBitThree
+        internal virtual CheckBox cbxmsg4_3
         {
             get
             {
@@ -971,7 +971,7 @@ namespace ObteRo
             }
         }
 
-        internal virtual CheckBox MessageFourBitTwo
+        internal virtual CheckBox cbxmsg4_2
         {
             get
             {

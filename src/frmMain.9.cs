@@ -467,23 +467,23 @@ namespace ObteRo
                                         if ((recbuf[7] & 0x80) != 0)
                                         {
                                             WriteMessage("Undec             on");
-                                            MessageThreeBitSeven.Checked = true;
+                                            cbxmsg3_7.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("Undec             off");
-                                            MessageThreeBitSeven.Checked = false;
+                                            cbxmsg3_7.Checked = false;
                                         }
 
                                         if ((recbuf[9] & 1) != 0)
                                         {
                                             WriteMessage("X10               enabled");
-                                            MessageFiveBitZero.Checked = true;
+                                            cbxmsg5_0.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("X10               disabled");
-                                            MessageFiveBitZero.Checked = false;
+                                            cbxmsg5_0.Checked = false;
                                         }
 
                                         break;
@@ -491,23 +491,23 @@ namespace ObteRo
                                         if ((recbuf[7] & 0x80) != 0)
                                         {
                                             WriteMessage("Undec             on");
-                                            MessageThreeBitSeven.Checked = true;
+                                            cbxmsg3_7.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("Undec             off");
-                                            MessageThreeBitSeven.Checked = false;
+                                            cbxmsg3_7.Checked = false;
                                         }
 
                                         if ((recbuf[7] & 0x8) != 0)
                                         {
                                             WriteMessage("Lighting4         enabled");
-                                            MessageThreeBitThree.Checked = true;
+                                            cbxmsg3_3.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("Lighting4         disabled");
-                                            MessageThreeBitThree.Checked = false;
+                                            cbxmsg3_3.Checked = false;
                                         }
 
                                         if ((recbuf[8] & 1) != 0)
@@ -524,12 +524,12 @@ namespace ObteRo
                                         if ((recbuf[9] & 0x80) != 0)
                                         {
                                             WriteMessage("Visonic           enabled");
-                                            MessageFiveBitSeven.Checked = true;
+                                            cbxmsg5_7.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("Visonic           disabled");
-                                            MessageFiveBitSeven.Checked = false;
+                                            cbxmsg5_7.Checked = false;
                                         }
 
                                         if ((recbuf[10] & 1) != 0)
@@ -548,12 +548,12 @@ namespace ObteRo
                                         if ((recbuf[7] & 0x80) != 0)
                                         {
                                             WriteMessage("Undec             on");
-                                            MessageThreeBitSeven.Checked = true;
+                                            cbxmsg3_7.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("Undec             off");
-                                            MessageThreeBitSeven.Checked = false;
+                                            cbxmsg3_7.Checked = false;
                                         }
 
                                         if ((recbuf[10] & 0x80) != 0)
@@ -573,78 +573,78 @@ namespace ObteRo
                                         if ((recbuf[7] & 0x80) != 0)
                                         {
                                             WriteMessage("Undec             on");
-                                            MessageThreeBitSeven.Checked = true;
+                                            cbxmsg3_7.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("Undec             off");
-                                            MessageThreeBitSeven.Checked = false;
+                                            cbxmsg3_7.Checked = false;
                                         }
 
                                         if ((recbuf[7] & 0x40) != 0)
                                         {
                                             WriteMessage("Imagintronix      enabled");
-                                            MessageThreeBitSix.Checked = true;
+                                            cbxmsg3_6.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("Imagintronix      disabled");
-                                            MessageThreeBitSix.Checked = false;
+                                            cbxmsg3_6.Checked = false;
                                         }
 
                                         if ((recbuf[7] & 0x20) != 0)
                                         {
                                             WriteMessage("Byron SX          enabled");
-                                            MessageThreeBitFive.Checked = true;
+                                            cbxmsg3_5.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("Byron SX          disabled");
-                                            MessageThreeBitFive.Checked = false;
+                                            cbxmsg3_5.Checked = false;
                                         }
 
                                         if ((recbuf[7] & 0x10) != 0)
                                         {
                                             WriteMessage("RSL               enabled");
-                                            MessageThreeBitFour.Checked = true;
+                                            cbxmsg3_4.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("RSL               disabled");
-                                            MessageThreeBitFour.Checked = false;
+                                            cbxmsg3_4.Checked = false;
                                         }
 
                                         if ((recbuf[7] & 0x8) != 0)
                                         {
                                             WriteMessage("Lighting4         enabled");
-                                            MessageThreeBitThree.Checked = true;
+                                            cbxmsg3_3.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("Lighting4         disabled");
-                                            MessageThreeBitThree.Checked = false;
+                                            cbxmsg3_3.Checked = false;
                                         }
 
                                         if ((recbuf[7] & 0x4) != 0)
                                         {
                                             WriteMessage("FineOffset        enabled");
-                                            MessageThreeBitTwo.Checked = true;
+                                            cbxmsg3_2.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("FineOffset        disabled");
-                                            MessageThreeBitTwo.Checked = false;
+                                            cbxmsg3_2.Checked = false;
                                         }
 
                                         if ((recbuf[7] & 0x2) != 0)
                                         {
                                             WriteMessage("Rubicson          enabled");
-                                            MessageThreeBitOne.Checked = true;
+                                            cbxmsg3_1.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("Rubicson          disabled");
-                                            MessageThreeBitOne.Checked = false;
+                                            cbxmsg3_1.Checked = false;
                                         }
 
                                         if ((recbuf[7] & 0x1) != 0)
@@ -661,56 +661,56 @@ namespace ObteRo
                                         if ((recbuf[8] & 0x80) != 0)
                                         {
                                             WriteMessage("BlindsTx          enabled");
-                                            MessageFourBitSeven.Checked = true;
+                                            cbxmsg4_7.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("BlindsTx          disabled");
-                                            MessageFourBitSeven.Checked = false;
+                                            cbxmsg4_7.Checked = false;
                                         }
 
                                         if ((recbuf[8] & 0x40) != 0)
                                         {
                                             WriteMessage("BlindsT0          enabled");
-                                            MessageFourBitSix.Checked = true;
+                                            cbxmsg4_6.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("BlindsT0          disabled");
-                                            MessageFourBitSix.Checked = false;
+                                            cbxmsg4_6.Checked = false;
                                         }
 
                                         if ((recbuf[8] & 0x10) != 0)
                                         {
                                             WriteMessage("Legrand           enabled");
-                                            MessageFourBitFour.Checked = true;
+                                            cbxmsg4_4.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("Legrand           disabled");
-                                            MessageFourBitFour.Checked = false;
+                                            cbxmsg4_4.Checked = false;
                                         }
 
                                         if ((recbuf[8] & 0x8) != 0)
                                         {
                                             WriteMessage("La Crosse         enabled");
-                                            MessageFourBitThree.Checked = true;
+                                            cbxmsg4_3.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("La Crosse         disabled");
-                                            MessageFourBitThree.Checked = false;
+                                            cbxmsg4_3.Checked = false;
                                         }
 
                                         if ((recbuf[8] & 0x4) != 0)
                                         {
                                             WriteMessage("Hideki            enabled");
-                                            MessageFourBitTwo.Checked = true;
+                                            cbxmsg4_2.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("Hideki            disabled");
-                                            MessageFourBitTwo.Checked = false;
+                                            cbxmsg4_2.Checked = false;
                                         }
 
                                         if ((recbuf[8] & 0x2) != 0)
@@ -738,34 +738,34 @@ namespace ObteRo
                                         if ((recbuf[9] & 0x80) != 0)
                                         {
                                             WriteMessage("Visonic           enabled");
-                                            MessageFiveBitSeven.Checked = true;
+                                            cbxmsg5_7.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("Visonic           disabled");
-                                            MessageFiveBitSeven.Checked = false;
+                                            cbxmsg5_7.Checked = false;
                                         }
 
                                         if ((recbuf[9] & 0x40) != 0)
                                         {
                                             WriteMessage("ATI,Cartelectroni enabled");
-                                            MessageFiveBitSix.Checked = true;
+                                            cbxmsg5_6.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("ATI,Cartelectroni disabled");
-                                            MessageFiveBitSix.Checked = false;
+                                            cbxmsg5_6.Checked = false;
                                         }
 
                                         if ((recbuf[9] & 0x20) != 0)
                                         {
                                             WriteMessage("Oregon Scientific enabled");
-                                            MessageFiveBitFive.Checked = true;
+                                            cbxmsg5_5.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("Oregon Scientific disabled");
-                                            MessageFiveBitFive.Checked = false;
+                                            cbxmsg5_5.Checked = false;
                                         }
 
                                         if ((recbuf[9] & 0x10) != 0)
@@ -782,45 +782,45 @@ namespace ObteRo
                                         if ((recbuf[9] & 0x8) != 0)
                                         {
                                             WriteMessage("HomeEasy EU       enabled");
-                                            MessageFiveBitThree.Checked = true;
+                                            cbxmsg5_3.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("HomeEasy EU       disabled");
-                                            MessageFiveBitThree.Checked = false;
+                                            cbxmsg5_3.Checked = false;
                                         }
 
                                         if ((recbuf[9] & 0x4) != 0)
                                         {
                                             WriteMessage("AC                enabled");
-                                            MessageFiveBitTwo.Checked = true;
+                                            cbxmsg5_2.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("AC                disabled");
-                                            MessageFiveBitTwo.Checked = false;
+                                            cbxmsg5_2.Checked = false;
                                         }
 
                                         if ((recbuf[9] & 0x2) != 0)
                                         {
                                             WriteMessage("ARC               enabled");
-                                            MessageFiveBitOne.Checked = true;
+                                            cbxmsg5_1.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("ARC               disabled");
-                                            MessageFiveBitOne.Checked = false;
+                                            cbxmsg5_1.Checked = false;
                                         }
 
                                         if ((recbuf[9] & 0x1) != 0)
                                         {
                                             WriteMessage("X10               enabled");
-                                            MessageFiveBitZero.Checked = true;
+                                            cbxmsg5_0.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("X10               disabled");
-                                            MessageFiveBitZero.Checked = false;
+                                            cbxmsg5_0.Checked = false;
                                         }
 
                                         if ((recbuf[10] & 0x4) != 0)
@@ -861,12 +861,12 @@ namespace ObteRo
                                         if ((recbuf[7] & 0x80) != 0)
                                         {
                                             WriteMessage("Undec             on");
-                                            MessageThreeBitSeven.Checked = true;
+                                            cbxmsg3_7.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("Undec             off");
-                                            MessageThreeBitSeven.Checked = false;
+                                            cbxmsg3_7.Checked = false;
                                         }
 
                                         if ((recbuf[10] & 0x40) != 0)
@@ -885,100 +885,100 @@ namespace ObteRo
                                         if ((recbuf[7] & 0x80) != 0)
                                         {
                                             WriteMessage("Debug             on");
-                                            MessageThreeBitSeven.Checked = true;
+                                            cbxmsg3_7.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("Debug             off");
-                                            MessageThreeBitSeven.Checked = false;
+                                            cbxmsg3_7.Checked = false;
                                         }
 
                                         if ((recbuf[7] & 0x40) != 0)
                                         {
                                             WriteMessage("Alecto ACH2010    enabled");
-                                            MessageThreeBitSix.Checked = true;
+                                            cbxmsg3_6.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("Alecto ACH2010    disabled");
-                                            MessageThreeBitSix.Checked = false;
+                                            cbxmsg3_6.Checked = false;
                                         }
 
                                         if ((recbuf[7] & 0x20) != 0)
                                         {
                                             WriteMessage("FineOffset        enabled");
-                                            MessageThreeBitFive.Checked = true;
+                                            cbxmsg3_5.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("FineOffset        disabled");
-                                            MessageThreeBitFive.Checked = false;
+                                            cbxmsg3_5.Checked = false;
                                         }
 
                                         if ((recbuf[7] & 0x10) != 0)
                                         {
                                             WriteMessage("La Crosse         enabled");
-                                            MessageThreeBitFour.Checked = true;
+                                            cbxmsg3_4.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("La Crosse         disabled");
-                                            MessageThreeBitFour.Checked = false;
+                                            cbxmsg3_4.Checked = false;
                                         }
 
                                         if ((recbuf[7] & 0x8) != 0)
                                         {
                                             WriteMessage("Davis EU          enabled   ID = " + Conversions.ToString(recbuf[19] & 7));
-                                            MessageThreeBitThree.Checked = true;
+                                            cbxmsg3_3.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("Davis EU          disabled");
-                                            MessageThreeBitThree.Checked = false;
+                                            cbxmsg3_3.Checked = false;
                                         }
 
                                         if ((recbuf[7] & 0x4) != 0)
                                         {
                                             WriteMessage("Davis US          enabled   ID = " + Conversions.ToString(recbuf[19] & 7));
-                                            MessageThreeBitTwo.Checked = true;
+                                            cbxmsg3_2.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("Davis US          disabled");
-                                            MessageThreeBitTwo.Checked = false;
+                                            cbxmsg3_2.Checked = false;
                                         }
 
                                         if ((recbuf[7] & 0x2) != 0)
                                         {
                                             WriteMessage("Davis AU          enabled   ID = " + Conversions.ToString(recbuf[19] & 7));
-                                            MessageThreeBitOne.Checked = true;
+                                            cbxmsg3_1.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("Davis AU          disabled");
-                                            MessageThreeBitOne.Checked = false;
+                                            cbxmsg3_1.Checked = false;
                                         }
 
                                         if ((recbuf[8] & 0x8) != 0)
                                         {
                                             WriteMessage("GAPOSA            enabled");
-                                            MessageFourBitThree.Checked = true;
+                                            cbxmsg4_3.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("GAPOSA            disabled");
-                                            MessageFourBitThree.Checked = false;
+                                            cbxmsg4_3.Checked = false;
                                         }
 
                                         if ((recbuf[8] & 0x4) != 0)
                                         {
                                             WriteMessage("FS20              enabled");
-                                            MessageFourBitTwo.Checked = true;
+                                            cbxmsg4_2.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("FS20              disabled");
-                                            MessageFourBitTwo.Checked = false;
+                                            cbxmsg4_2.Checked = false;
                                         }
 
                                         if ((recbuf[8] & 0x2) != 0)
@@ -1006,23 +1006,23 @@ namespace ObteRo
                                         if ((recbuf[9] & 0x80) != 0)
                                         {
                                             WriteMessage("Visonic           enabled");
-                                            MessageFiveBitSeven.Checked = true;
+                                            cbxmsg5_7.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("Visonic           disabled");
-                                            MessageFiveBitSeven.Checked = false;
+                                            cbxmsg5_7.Checked = false;
                                         }
 
                                         if ((recbuf[9] & 0x40) != 0)
                                         {
                                             WriteMessage("Meiantech         enabled");
-                                            MessageFiveBitSix.Checked = true;
+                                            cbxmsg5_6.Checked = true;
                                         }
                                         else
                                         {
                                             WriteMessage("Meiantech         disabled");
-                                            MessageFiveBitSix.Checked = false;
+                                            cbxmsg5_6.Checked = false;
                                         }
 
                                         if ((recbuf[9] & 0x10) != 0)

@@ -63,32 +63,32 @@ namespace ObteRo
             this.ButtonResetRec = new System.Windows.Forms.Button();
             this.ButtonSaveSettings = new System.Windows.Forms.Button();
             this.GroupBox3 = new System.Windows.Forms.GroupBox();
-            this.MessageThreeBitSeven = new System.Windows.Forms.CheckBox();
-            this.MessageThreeBitSix = new System.Windows.Forms.CheckBox();
-            this.MessageThreeBitFive = new System.Windows.Forms.CheckBox();
-            this.MessageThreeBitFour = new System.Windows.Forms.CheckBox();
-            this.MessageThreeBitThree = new System.Windows.Forms.CheckBox();
-            this.MessageThreeBitTwo = new System.Windows.Forms.CheckBox();
-            this.MessageThreeBitOne = new System.Windows.Forms.CheckBox();
+            this.cbxmsg3_7 = new System.Windows.Forms.CheckBox();
+            this.cbxmsg3_6 = new System.Windows.Forms.CheckBox();
+            this.cbxmsg3_5 = new System.Windows.Forms.CheckBox();
+            this.cbxmsg3_4 = new System.Windows.Forms.CheckBox();
+            this.cbxmsg3_3 = new System.Windows.Forms.CheckBox();
+            this.cbxmsg3_2 = new System.Windows.Forms.CheckBox();
+            this.cbxmsg3_1 = new System.Windows.Forms.CheckBox();
             this.cbxmsg3_0 = new System.Windows.Forms.CheckBox();
             this.GroupBox4 = new System.Windows.Forms.GroupBox();
-            this.MessageFourBitSeven = new System.Windows.Forms.CheckBox();
-            this.MessageFourBitSix = new System.Windows.Forms.CheckBox();
-            this.MessageFourBitFive = new System.Windows.Forms.CheckBox();
-            this.MessageFourBitFour = new System.Windows.Forms.CheckBox();
-            this.MessageFourBitThree = new System.Windows.Forms.CheckBox();
-            this.MessageFourBitTwo = new System.Windows.Forms.CheckBox();
+            this.cbxmsg4_7 = new System.Windows.Forms.CheckBox();
+            this.cbxmsg4_6 = new System.Windows.Forms.CheckBox();
+            this.cbxmsg4_5 = new System.Windows.Forms.CheckBox();
+            this.cbxmsg4_4 = new System.Windows.Forms.CheckBox();
+            this.cbxmsg4_3 = new System.Windows.Forms.CheckBox();
+            this.cbxmsg4_2 = new System.Windows.Forms.CheckBox();
             this.cbxmsg4_1 = new System.Windows.Forms.CheckBox();
             this.cbxmsg4_0 = new System.Windows.Forms.CheckBox();
             this.GroupBox5 = new System.Windows.Forms.GroupBox();
-            this.MessageFiveBitSeven = new System.Windows.Forms.CheckBox();
-            this.MessageFiveBitSix = new System.Windows.Forms.CheckBox();
-            this.MessageFiveBitFive = new System.Windows.Forms.CheckBox();
+            this.cbxmsg5_7 = new System.Windows.Forms.CheckBox();
+            this.cbxmsg5_6 = new System.Windows.Forms.CheckBox();
+            this.cbxmsg5_5 = new System.Windows.Forms.CheckBox();
             this.cbxmsg5_4 = new System.Windows.Forms.CheckBox();
-            this.MessageFiveBitThree = new System.Windows.Forms.CheckBox();
-            this.MessageFiveBitTwo = new System.Windows.Forms.CheckBox();
-            this.MessageFiveBitOne = new System.Windows.Forms.CheckBox();
-            this.MessageFiveBitZero = new System.Windows.Forms.CheckBox();
+            this.cbxmsg5_3 = new System.Windows.Forms.CheckBox();
+            this.cbxmsg5_2 = new System.Windows.Forms.CheckBox();
+            this.cbxmsg5_1 = new System.Windows.Forms.CheckBox();
+            this.cbxmsg5_0 = new System.Windows.Forms.CheckBox();
             this.GroupBox6 = new System.Windows.Forms.GroupBox();
             this.cbxmsg6_7 = new System.Windows.Forms.CheckBox();
             this.cbxmsg6_6 = new System.Windows.Forms.CheckBox();
@@ -1029,13 +1029,13 @@ namespace ObteRo
             // 
             // GroupBox3
             // 
-            this.GroupBox3.Controls.Add(this.MessageThreeBitSeven);
-            this.GroupBox3.Controls.Add(this.MessageThreeBitSix);
-            this.GroupBox3.Controls.Add(this.MessageThreeBitFive);
-            this.GroupBox3.Controls.Add(this.MessageThreeBitFour);
-            this.GroupBox3.Controls.Add(this.MessageThreeBitThree);
-            this.GroupBox3.Controls.Add(this.MessageThreeBitTwo);
-            this.GroupBox3.Controls.Add(this.MessageThreeBitOne);
+            this.GroupBox3.Controls.Add(this.cbxmsg3_7);
+            this.GroupBox3.Controls.Add(this.cbxmsg3_6);
+            this.GroupBox3.Controls.Add(this.cbxmsg3_5);
+            this.GroupBox3.Controls.Add(this.cbxmsg3_4);
+            this.GroupBox3.Controls.Add(this.cbxmsg3_3);
+            this.GroupBox3.Controls.Add(this.cbxmsg3_2);
+            this.GroupBox3.Controls.Add(this.cbxmsg3_1);
             this.GroupBox3.Controls.Add(this.cbxmsg3_0);
             this.GroupBox3.Location = new System.Drawing.Point(330, 6);
             this.GroupBox3.Name = "GroupBox3";
@@ -1044,75 +1044,75 @@ namespace ObteRo
             this.GroupBox3.TabStop = false;
             this.GroupBox3.Text = "Protocols msg3";
             // 
-            // MessageThreeBitSeven
+            // cbxmsg3_7
             // 
-            this.MessageThreeBitSeven.AutoSize = true;
-            this.MessageThreeBitSeven.Location = new System.Drawing.Point(6, 20);
-            this.MessageThreeBitSeven.Name = "MessageThreeBitSeven";
-            this.MessageThreeBitSeven.Size = new System.Drawing.Size(116, 17);
-            this.MessageThreeBitSeven.TabIndex = 0;
-            this.MessageThreeBitSeven.Text = "";
-            this.MessageThreeBitSeven.UseVisualStyleBackColor = true;
+            this.cbxmsg3_7.AutoSize = true;
+            this.cbxmsg3_7.Location = new System.Drawing.Point(6, 20);
+            this.cbxmsg3_7.Name = "cbxmsg3_7";
+            this.cbxmsg3_7.Size = new System.Drawing.Size(116, 17);
+            this.cbxmsg3_7.TabIndex = 0;
+            this.cbxmsg3_7.Text = "";
+            this.cbxmsg3_7.UseVisualStyleBackColor = true;
             // 
-            // MessageThreeBitSix
+            // cbxmsg3_6
             // 
-            this.MessageThreeBitSix.AutoSize = true;
-            this.MessageThreeBitSix.Location = new System.Drawing.Point(6, 45);
-            this.MessageThreeBitSix.Name = "MessageThreeBitSix";
-            this.MessageThreeBitSix.Size = new System.Drawing.Size(116, 17);
-            this.MessageThreeBitSix.TabIndex = 1;
-            this.MessageThreeBitSix.Text = "";
-            this.MessageThreeBitSix.UseVisualStyleBackColor = true;
+            this.cbxmsg3_6.AutoSize = true;
+            this.cbxmsg3_6.Location = new System.Drawing.Point(6, 45);
+            this.cbxmsg3_6.Name = "cbxmsg3_6";
+            this.cbxmsg3_6.Size = new System.Drawing.Size(116, 17);
+            this.cbxmsg3_6.TabIndex = 1;
+            this.cbxmsg3_6.Text = "";
+            this.cbxmsg3_6.UseVisualStyleBackColor = true;
             // 
-            // MessageThreeBitFive
+            // cbxmsg3_5
             // 
-            this.MessageThreeBitFive.AutoSize = true;
-            this.MessageThreeBitFive.Location = new System.Drawing.Point(6, 70);
-            this.MessageThreeBitFive.Name = "MessageThreeBitFive";
-            this.MessageThreeBitFive.Size = new System.Drawing.Size(116, 17);
-            this.MessageThreeBitFive.TabIndex = 2;
-            this.MessageThreeBitFive.Text = "";
-            this.MessageThreeBitFive.UseVisualStyleBackColor = true;
+            this.cbxmsg3_5.AutoSize = true;
+            this.cbxmsg3_5.Location = new System.Drawing.Point(6, 70);
+            this.cbxmsg3_5.Name = "cbxmsg3_5";
+            this.cbxmsg3_5.Size = new System.Drawing.Size(116, 17);
+            this.cbxmsg3_5.TabIndex = 2;
+            this.cbxmsg3_5.Text = "";
+            this.cbxmsg3_5.UseVisualStyleBackColor = true;
             // 
-            // MessageThreeBitFour
+            // cbxmsg3_4
             // 
-            this.MessageThreeBitFour.AutoSize = true;
-            this.MessageThreeBitFour.Location = new System.Drawing.Point(6, 95);
-            this.MessageThreeBitFour.Name = "MessageThreeBitFour";
-            this.MessageThreeBitFour.Size = new System.Drawing.Size(116, 17);
-            this.MessageThreeBitFour.TabIndex = 3;
-            this.MessageThreeBitFour.Text = "";
-            this.MessageThreeBitFour.UseVisualStyleBackColor = true;
+            this.cbxmsg3_4.AutoSize = true;
+            this.cbxmsg3_4.Location = new System.Drawing.Point(6, 95);
+            this.cbxmsg3_4.Name = "cbxmsg3_4";
+            this.cbxmsg3_4.Size = new System.Drawing.Size(116, 17);
+            this.cbxmsg3_4.TabIndex = 3;
+            this.cbxmsg3_4.Text = "";
+            this.cbxmsg3_4.UseVisualStyleBackColor = true;
             // 
-            // MessageThreeBitThree
+            // cbxmsg3_3
             // 
-            this.MessageThreeBitThree.AutoSize = true;
-            this.MessageThreeBitThree.Location = new System.Drawing.Point(6, 120);
-            this.MessageThreeBitThree.Name = "MessageThreeBitThree";
-            this.MessageThreeBitThree.Size = new System.Drawing.Size(116, 17);
-            this.MessageThreeBitThree.TabIndex = 4;
-            this.MessageThreeBitThree.Text = "";
-            this.MessageThreeBitThree.UseVisualStyleBackColor = true;
+            this.cbxmsg3_3.AutoSize = true;
+            this.cbxmsg3_3.Location = new System.Drawing.Point(6, 120);
+            this.cbxmsg3_3.Name = "cbxmsg3_3";
+            this.cbxmsg3_3.Size = new System.Drawing.Size(116, 17);
+            this.cbxmsg3_3.TabIndex = 4;
+            this.cbxmsg3_3.Text = "";
+            this.cbxmsg3_3.UseVisualStyleBackColor = true;
             // 
-            // MessageThreeBitTwo
+            // cbxmsg3_2
             // 
-            this.MessageThreeBitTwo.AutoSize = true;
-            this.MessageThreeBitTwo.Location = new System.Drawing.Point(6, 145);
-            this.MessageThreeBitTwo.Name = "MessageThreeBitTwo";
-            this.MessageThreeBitTwo.Size = new System.Drawing.Size(116, 17);
-            this.MessageThreeBitTwo.TabIndex = 5;
-            this.MessageThreeBitTwo.Text = "";
-            this.MessageThreeBitTwo.UseVisualStyleBackColor = true;
+            this.cbxmsg3_2.AutoSize = true;
+            this.cbxmsg3_2.Location = new System.Drawing.Point(6, 145);
+            this.cbxmsg3_2.Name = "cbxmsg3_2";
+            this.cbxmsg3_2.Size = new System.Drawing.Size(116, 17);
+            this.cbxmsg3_2.TabIndex = 5;
+            this.cbxmsg3_2.Text = "";
+            this.cbxmsg3_2.UseVisualStyleBackColor = true;
             // 
-            // MessageThreeBitOne
+            // cbxmsg3_1
             // 
-            this.MessageThreeBitOne.AutoSize = true;
-            this.MessageThreeBitOne.Location = new System.Drawing.Point(6, 170);
-            this.MessageThreeBitOne.Name = "MessageThreeBitOne";
-            this.MessageThreeBitOne.Size = new System.Drawing.Size(116, 17);
-            this.MessageThreeBitOne.TabIndex = 6;
-            this.MessageThreeBitOne.Text = "";
-            this.MessageThreeBitOne.UseVisualStyleBackColor = true;
+            this.cbxmsg3_1.AutoSize = true;
+            this.cbxmsg3_1.Location = new System.Drawing.Point(6, 170);
+            this.cbxmsg3_1.Name = "cbxmsg3_1";
+            this.cbxmsg3_1.Size = new System.Drawing.Size(116, 17);
+            this.cbxmsg3_1.TabIndex = 6;
+            this.cbxmsg3_1.Text = "";
+            this.cbxmsg3_1.UseVisualStyleBackColor = true;
             // 
             // cbxmsg3_0
             // 
@@ -1126,12 +1126,12 @@ namespace ObteRo
             // 
             // GroupBox4
             // 
-            this.GroupBox4.Controls.Add(this.MessageFourBitSeven);
-            this.GroupBox4.Controls.Add(this.MessageFourBitSix);
-            this.GroupBox4.Controls.Add(this.MessageFourBitFive);
-            this.GroupBox4.Controls.Add(this.MessageFourBitFour);
-            this.GroupBox4.Controls.Add(this.MessageFourBitThree);
-            this.GroupBox4.Controls.Add(this.MessageFourBitTwo);
+            this.GroupBox4.Controls.Add(this.cbxmsg4_7);
+            this.GroupBox4.Controls.Add(this.cbxmsg4_6);
+            this.GroupBox4.Controls.Add(this.cbxmsg4_5);
+            this.GroupBox4.Controls.Add(this.cbxmsg4_4);
+            this.GroupBox4.Controls.Add(this.cbxmsg4_3);
+            this.GroupBox4.Controls.Add(this.cbxmsg4_2);
             this.GroupBox4.Controls.Add(this.cbxmsg4_1);
             this.GroupBox4.Controls.Add(this.cbxmsg4_0);
             this.GroupBox4.Location = new System.Drawing.Point(460, 6);
@@ -1141,65 +1141,65 @@ namespace ObteRo
             this.GroupBox4.TabStop = false;
             this.GroupBox4.Text = "Protocols msg4";
             // 
-            // MessageFourBitSeven
+            // cbxmsg4_7
             // 
-            this.MessageFourBitSeven.AutoSize = true;
-            this.MessageFourBitSeven.Location = new System.Drawing.Point(6, 20);
-            this.MessageFourBitSeven.Name = "MessageFourBitSeven";
-            this.MessageFourBitSeven.Size = new System.Drawing.Size(116, 17);
-            this.MessageFourBitSeven.TabIndex = 0;
-            this.MessageFourBitSeven.Text = "";
-            this.MessageFourBitSeven.UseVisualStyleBackColor = true;
+            this.cbxmsg4_7.AutoSize = true;
+            this.cbxmsg4_7.Location = new System.Drawing.Point(6, 20);
+            this.cbxmsg4_7.Name = "cbxmsg4_7";
+            this.cbxmsg4_7.Size = new System.Drawing.Size(116, 17);
+            this.cbxmsg4_7.TabIndex = 0;
+            this.cbxmsg4_7.Text = "";
+            this.cbxmsg4_7.UseVisualStyleBackColor = true;
             // 
-            // MessageFourBitSix
+            // cbxmsg4_6
             // 
-            this.MessageFourBitSix.AutoSize = true;
-            this.MessageFourBitSix.Location = new System.Drawing.Point(6, 45);
-            this.MessageFourBitSix.Name = "MessageFourBitSix";
-            this.MessageFourBitSix.Size = new System.Drawing.Size(116, 17);
-            this.MessageFourBitSix.TabIndex = 1;
-            this.MessageFourBitSix.Text = "";
-            this.MessageFourBitSix.UseVisualStyleBackColor = true;
+            this.cbxmsg4_6.AutoSize = true;
+            this.cbxmsg4_6.Location = new System.Drawing.Point(6, 45);
+            this.cbxmsg4_6.Name = "cbxmsg4_6";
+            this.cbxmsg4_6.Size = new System.Drawing.Size(116, 17);
+            this.cbxmsg4_6.TabIndex = 1;
+            this.cbxmsg4_6.Text = "";
+            this.cbxmsg4_6.UseVisualStyleBackColor = true;
             // 
-            // MessageFourBitFive
+            // cbxmsg4_5
             // 
-            this.MessageFourBitFive.AutoSize = true;
-            this.MessageFourBitFive.Location = new System.Drawing.Point(6, 70);
-            this.MessageFourBitFive.Name = "MessageFourBitFive";
-            this.MessageFourBitFive.Size = new System.Drawing.Size(116, 17);
-            this.MessageFourBitFive.TabIndex = 2;
-            this.MessageFourBitFive.Text = "";
-            this.MessageFourBitFive.UseVisualStyleBackColor = true;
+            this.cbxmsg4_5.AutoSize = true;
+            this.cbxmsg4_5.Location = new System.Drawing.Point(6, 70);
+            this.cbxmsg4_5.Name = "cbxmsg4_5";
+            this.cbxmsg4_5.Size = new System.Drawing.Size(116, 17);
+            this.cbxmsg4_5.TabIndex = 2;
+            this.cbxmsg4_5.Text = "";
+            this.cbxmsg4_5.UseVisualStyleBackColor = true;
             // 
-            // MessageFourBitFour
+            // cbxmsg4_4
             // 
-            this.MessageFourBitFour.AutoSize = true;
-            this.MessageFourBitFour.Location = new System.Drawing.Point(6, 95);
-            this.MessageFourBitFour.Name = "MessageFourBitFour";
-            this.MessageFourBitFour.Size = new System.Drawing.Size(116, 17);
-            this.MessageFourBitFour.TabIndex = 3;
-            this.MessageFourBitFour.Text = "";
-            this.MessageFourBitFour.UseVisualStyleBackColor = true;
+            this.cbxmsg4_4.AutoSize = true;
+            this.cbxmsg4_4.Location = new System.Drawing.Point(6, 95);
+            this.cbxmsg4_4.Name = "cbxmsg4_4";
+            this.cbxmsg4_4.Size = new System.Drawing.Size(116, 17);
+            this.cbxmsg4_4.TabIndex = 3;
+            this.cbxmsg4_4.Text = "";
+            this.cbxmsg4_4.UseVisualStyleBackColor = true;
             // 
-            // MessageFourBitThree
+            // cbxmsg4_3
             // 
-            this.MessageFourBitThree.AutoSize = true;
-            this.MessageFourBitThree.Location = new System.Drawing.Point(6, 120);
-            this.MessageFourBitThree.Name = "MessageFourBitThree";
-            this.MessageFourBitThree.Size = new System.Drawing.Size(116, 17);
-            this.MessageFourBitThree.TabIndex = 4;
-            this.MessageFourBitThree.Text = "";
-            this.MessageFourBitThree.UseVisualStyleBackColor = true;
+            this.cbxmsg4_3.AutoSize = true;
+            this.cbxmsg4_3.Location = new System.Drawing.Point(6, 120);
+            this.cbxmsg4_3.Name = "cbxmsg4_3";
+            this.cbxmsg4_3.Size = new System.Drawing.Size(116, 17);
+            this.cbxmsg4_3.TabIndex = 4;
+            this.cbxmsg4_3.Text = "";
+            this.cbxmsg4_3.UseVisualStyleBackColor = true;
             // 
-            // MessageFourBitTwo
+            // cbxmsg4_2
             // 
-            this.MessageFourBitTwo.AutoSize = true;
-            this.MessageFourBitTwo.Location = new System.Drawing.Point(6, 145);
-            this.MessageFourBitTwo.Name = "MessageFourBitTwo";
-            this.MessageFourBitTwo.Size = new System.Drawing.Size(116, 17);
-            this.MessageFourBitTwo.TabIndex = 5;
-            this.MessageFourBitTwo.Text = "";
-            this.MessageFourBitTwo.UseVisualStyleBackColor = true;
+            this.cbxmsg4_2.AutoSize = true;
+            this.cbxmsg4_2.Location = new System.Drawing.Point(6, 145);
+            this.cbxmsg4_2.Name = "cbxmsg4_2";
+            this.cbxmsg4_2.Size = new System.Drawing.Size(116, 17);
+            this.cbxmsg4_2.TabIndex = 5;
+            this.cbxmsg4_2.Text = "";
+            this.cbxmsg4_2.UseVisualStyleBackColor = true;
             // 
             // cbxmsg4_1
             // 
@@ -1223,14 +1223,14 @@ namespace ObteRo
             // 
             // GroupBox5
             // 
-            this.GroupBox5.Controls.Add(this.MessageFiveBitSeven);
-            this.GroupBox5.Controls.Add(this.MessageFiveBitSix);
-            this.GroupBox5.Controls.Add(this.MessageFiveBitFive);
+            this.GroupBox5.Controls.Add(this.cbxmsg5_7);
+            this.GroupBox5.Controls.Add(this.cbxmsg5_6);
+            this.GroupBox5.Controls.Add(this.cbxmsg5_5);
             this.GroupBox5.Controls.Add(this.cbxmsg5_4);
-            this.GroupBox5.Controls.Add(this.MessageFiveBitThree);
-            this.GroupBox5.Controls.Add(this.MessageFiveBitTwo);
-            this.GroupBox5.Controls.Add(this.MessageFiveBitOne);
-            this.GroupBox5.Controls.Add(this.MessageFiveBitZero);
+            this.GroupBox5.Controls.Add(this.cbxmsg5_3);
+            this.GroupBox5.Controls.Add(this.cbxmsg5_2);
+            this.GroupBox5.Controls.Add(this.cbxmsg5_1);
+            this.GroupBox5.Controls.Add(this.cbxmsg5_0);
             this.GroupBox5.Location = new System.Drawing.Point(590, 6);
             this.GroupBox5.Name = "GroupBox5";
             this.GroupBox5.Size = new System.Drawing.Size(126, 226);
@@ -1238,35 +1238,35 @@ namespace ObteRo
             this.GroupBox5.TabStop = false;
             this.GroupBox5.Text = "Protocols msg5";
             // 
-            // MessageFiveBitSeven
+            // cbxmsg5_7
             // 
-            this.MessageFiveBitSeven.AutoSize = true;
-            this.MessageFiveBitSeven.Location = new System.Drawing.Point(6, 20);
-            this.MessageFiveBitSeven.Name = "MessageFiveBitSeven";
-            this.MessageFiveBitSeven.Size = new System.Drawing.Size(116, 17);
-            this.MessageFiveBitSeven.TabIndex = 0;
-            this.MessageFiveBitSeven.Text = "";
-            this.MessageFiveBitSeven.UseVisualStyleBackColor = true;
+            this.cbxmsg5_7.AutoSize = true;
+            this.cbxmsg5_7.Location = new System.Drawing.Point(6, 20);
+            this.cbxmsg5_7.Name = "cbxmsg5_7";
+            this.cbxmsg5_7.Size = new System.Drawing.Size(116, 17);
+            this.cbxmsg5_7.TabIndex = 0;
+            this.cbxmsg5_7.Text = "";
+            this.cbxmsg5_7.UseVisualStyleBackColor = true;
             // 
-            // MessageFiveBitSix
+            // cbxmsg5_6
             // 
-            this.MessageFiveBitSix.AutoSize = true;
-            this.MessageFiveBitSix.Location = new System.Drawing.Point(6, 45);
-            this.MessageFiveBitSix.Name = "MessageFiveBitSix";
-            this.MessageFiveBitSix.Size = new System.Drawing.Size(116, 17);
-            this.MessageFiveBitSix.TabIndex = 1;
-            this.MessageFiveBitSix.Text = "";
-            this.MessageFiveBitSix.UseVisualStyleBackColor = true;
+            this.cbxmsg5_6.AutoSize = true;
+            this.cbxmsg5_6.Location = new System.Drawing.Point(6, 45);
+            this.cbxmsg5_6.Name = "cbxmsg5_6";
+            this.cbxmsg5_6.Size = new System.Drawing.Size(116, 17);
+            this.cbxmsg5_6.TabIndex = 1;
+            this.cbxmsg5_6.Text = "";
+            this.cbxmsg5_6.UseVisualStyleBackColor = true;
             // 
-            // MessageFiveBitFive
+            // cbxmsg5_5
             // 
-            this.MessageFiveBitFive.AutoSize = true;
-            this.MessageFiveBitFive.Location = new System.Drawing.Point(6, 70);
-            this.MessageFiveBitFive.Name = "MessageFiveBitFive";
-            this.MessageFiveBitFive.Size = new System.Drawing.Size(116, 17);
-            this.MessageFiveBitFive.TabIndex = 2;
-            this.MessageFiveBitFive.Text = "";
-            this.MessageFiveBitFive.UseVisualStyleBackColor = true;
+            this.cbxmsg5_5.AutoSize = true;
+            this.cbxmsg5_5.Location = new System.Drawing.Point(6, 70);
+            this.cbxmsg5_5.Name = "cbxmsg5_5";
+            this.cbxmsg5_5.Size = new System.Drawing.Size(116, 17);
+            this.cbxmsg5_5.TabIndex = 2;
+            this.cbxmsg5_5.Text = "";
+            this.cbxmsg5_5.UseVisualStyleBackColor = true;
             // 
             // cbxmsg5_4
             // 
@@ -1278,45 +1278,45 @@ namespace ObteRo
             this.cbxmsg5_4.Text = "";
             this.cbxmsg5_4.UseVisualStyleBackColor = true;
             // 
-            // MessageFiveBitThree
+            // cbxmsg5_3
             // 
-            this.MessageFiveBitThree.AutoSize = true;
-            this.MessageFiveBitThree.Location = new System.Drawing.Point(6, 120);
-            this.MessageFiveBitThree.Name = "MessageFiveBitThree";
-            this.MessageFiveBitThree.Size = new System.Drawing.Size(116, 17);
-            this.MessageFiveBitThree.TabIndex = 4;
-            this.MessageFiveBitThree.Text = "";
-            this.MessageFiveBitThree.UseVisualStyleBackColor = true;
+            this.cbxmsg5_3.AutoSize = true;
+            this.cbxmsg5_3.Location = new System.Drawing.Point(6, 120);
+            this.cbxmsg5_3.Name = "cbxmsg5_3";
+            this.cbxmsg5_3.Size = new System.Drawing.Size(116, 17);
+            this.cbxmsg5_3.TabIndex = 4;
+            this.cbxmsg5_3.Text = "";
+            this.cbxmsg5_3.UseVisualStyleBackColor = true;
             // 
-            // MessageFiveBitTwo
+            // cbxmsg5_2
             // 
-            this.MessageFiveBitTwo.AutoSize = true;
-            this.MessageFiveBitTwo.Location = new System.Drawing.Point(6, 145);
-            this.MessageFiveBitTwo.Name = "MessageFiveBitTwo";
-            this.MessageFiveBitTwo.Size = new System.Drawing.Size(116, 17);
-            this.MessageFiveBitTwo.TabIndex = 5;
-            this.MessageFiveBitTwo.Text = "";
-            this.MessageFiveBitTwo.UseVisualStyleBackColor = true;
+            this.cbxmsg5_2.AutoSize = true;
+            this.cbxmsg5_2.Location = new System.Drawing.Point(6, 145);
+            this.cbxmsg5_2.Name = "cbxmsg5_2";
+            this.cbxmsg5_2.Size = new System.Drawing.Size(116, 17);
+            this.cbxmsg5_2.TabIndex = 5;
+            this.cbxmsg5_2.Text = "";
+            this.cbxmsg5_2.UseVisualStyleBackColor = true;
             // 
-            // MessageFiveBitOne
+            // cbxmsg5_1
             // 
-            this.MessageFiveBitOne.AutoSize = true;
-            this.MessageFiveBitOne.Location = new System.Drawing.Point(6, 170);
-            this.MessageFiveBitOne.Name = "MessageFiveBitOne";
-            this.MessageFiveBitOne.Size = new System.Drawing.Size(116, 17);
-            this.MessageFiveBitOne.TabIndex = 6;
-            this.MessageFiveBitOne.Text = "";
-            this.MessageFiveBitOne.UseVisualStyleBackColor = true;
+            this.cbxmsg5_1.AutoSize = true;
+            this.cbxmsg5_1.Location = new System.Drawing.Point(6, 170);
+            this.cbxmsg5_1.Name = "cbxmsg5_1";
+            this.cbxmsg5_1.Size = new System.Drawing.Size(116, 17);
+            this.cbxmsg5_1.TabIndex = 6;
+            this.cbxmsg5_1.Text = "";
+            this.cbxmsg5_1.UseVisualStyleBackColor = true;
             // 
-            // MessageFiveBitZero
+            // cbxmsg5_0
             // 
-            this.MessageFiveBitZero.AutoSize = true;
-            this.MessageFiveBitZero.Location = new System.Drawing.Point(6, 195);
-            this.MessageFiveBitZero.Name = "MessageFiveBitZero";
-            this.MessageFiveBitZero.Size = new System.Drawing.Size(116, 17);
-            this.MessageFiveBitZero.TabIndex = 7;
-            this.MessageFiveBitZero.Text = "";
-            this.MessageFiveBitZero.UseVisualStyleBackColor = true;
+            this.cbxmsg5_0.AutoSize = true;
+            this.cbxmsg5_0.Location = new System.Drawing.Point(6, 195);
+            this.cbxmsg5_0.Name = "cbxmsg5_0";
+            this.cbxmsg5_0.Size = new System.Drawing.Size(116, 17);
+            this.cbxmsg5_0.TabIndex = 7;
+            this.cbxmsg5_0.Text = "";
+            this.cbxmsg5_0.UseVisualStyleBackColor = true;
             // 
             // GroupBox6
             // 

@@ -111,16 +111,16 @@ namespace ObteRo.Tests
             using (var s = new Session())
             {
                 s.Device.ExtraMsg3 = 0x40;
-                s.Form.MessageThreeBitSeven.Checked = true;
-                s.Form.MessageFiveBitZero.Checked = true;
+                s.Form.cbxmsg3_7.Checked = true;
+                s.Form.cbxmsg5_0.Checked = true;
                 s.Form.btnSetMode.PerformClick();
                 byte[] p = s.Device.Next(r => r[1] == 0 && r[4] == 0x03);
                 Assert.Equal(new byte[] { 0x0D, 0x00, 0x00, p[3], 0x03, 0x53, 0x1C, 0x80, 0x00, 0x01, 0x00, 0x00, 0x00, 0x00 }, p);
                 Assert.True(Ui.Pump(() => s.Text.Contains("response on cmnd  = Set Mode")));
-                Assert.True(s.Form.MessageThreeBitSix.Checked);
-                Assert.True(s.Form.MessageThreeBitSeven.Checked);
-                Assert.True(s.Form.MessageFiveBitZero.Checked);
-                Assert.False(s.Form.MessageThreeBitOne.Checked);
+                Assert.True(s.Form.cbxmsg3_6.Checked);
+                Assert.True(s.Form.cbxmsg3_7.Checked);
+                Assert.True(s.Form.cbxmsg5_0.Checked);
+                Assert.False(s.Form.cbxmsg3_1.Checked);
             }
         }
 
