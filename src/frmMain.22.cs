@@ -1,9 +1,6 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using Microsoft.VisualBasic.Devices;
 using System;
-using System.Runtime.CompilerServices;
-using System.IO.Ports;
 using System.Windows.Forms;
 
 namespace ObteRo
@@ -12,8 +9,7 @@ namespace ObteRo
 	{
 		private void selFanType_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			int selectedIndex = this.selFanType.SelectedIndex;
-			switch (selectedIndex)
+			switch (this.selFanType.SelectedIndex)
 			{
 				default:
 					return;
@@ -45,8 +41,8 @@ namespace ObteRo
 					int num = 0;
 					do
 					{
-						this.selFanID2.Items.Add(RuntimeHelpers.GetObjectValue(Strings.Right("0" + Conversion.Hex(num), 2)));
-						this.selFanID3.Items.Add(RuntimeHelpers.GetObjectValue(Strings.Right("0" + Conversion.Hex(num), 2)));
+						this.selFanID2.Items.Add(Strings.Right("0" + Conversion.Hex(num), 2));
+						this.selFanID3.Items.Add(Strings.Right("0" + Conversion.Hex(num), 2));
 						num = checked(num + 1);
 					}
 					while (num <= 255);
@@ -107,9 +103,9 @@ namespace ObteRo
 					int num2 = 0;
 					do
 					{
-						this.selFanID1.Items.Add(RuntimeHelpers.GetObjectValue(Strings.Right("0" + Conversion.Hex(num2), 2)));
-						this.selFanID2.Items.Add(RuntimeHelpers.GetObjectValue(Strings.Right("0" + Conversion.Hex(num2), 2)));
-						this.selFanID3.Items.Add(RuntimeHelpers.GetObjectValue(Strings.Right("0" + Conversion.Hex(num2), 2)));
+						this.selFanID1.Items.Add(Strings.Right("0" + Conversion.Hex(num2), 2));
+						this.selFanID2.Items.Add(Strings.Right("0" + Conversion.Hex(num2), 2));
+						this.selFanID3.Items.Add(Strings.Right("0" + Conversion.Hex(num2), 2));
 						num2 = checked(num2 + 1);
 					}
 					while (num2 <= 255);
@@ -194,7 +190,7 @@ namespace ObteRo
 					int num3 = 0;
 					do
 					{
-						this.selFanID3.Items.Add(RuntimeHelpers.GetObjectValue(Conversion.Hex(num3)));
+						this.selFanID3.Items.Add(Conversion.Hex(num3));
 						num3 = checked(num3 + 1);
 					}
 					while (num3 <= 15);
@@ -239,7 +235,7 @@ namespace ObteRo
 					int num4 = 0;
 					do
 					{
-						this.selFanID3.Items.Add(RuntimeHelpers.GetObjectValue(Strings.Right("0" + Conversion.Hex(num4), 2)));
+						this.selFanID3.Items.Add(Strings.Right("0" + Conversion.Hex(num4), 2));
 						num4 = checked(num4 + 1);
 					}
 					while (num4 <= 31);
@@ -283,7 +279,7 @@ namespace ObteRo
 					int num5 = 0;
 					do
 					{
-						this.selFanID3.Items.Add(RuntimeHelpers.GetObjectValue(Conversion.Hex(num5)));
+						this.selFanID3.Items.Add(Conversion.Hex(num5));
 						num5 = checked(num5 + 1);
 					}
 					while (num5 <= 15);
@@ -337,8 +333,8 @@ namespace ObteRo
 					int num6 = 0;
 					do
 					{
-						this.selFanID2.Items.Add(RuntimeHelpers.GetObjectValue(Strings.Right("0" + Conversion.Hex(num6), 2)));
-						this.selFanID3.Items.Add(RuntimeHelpers.GetObjectValue(Strings.Right("0" + Conversion.Hex(num6), 2)));
+						this.selFanID2.Items.Add(Strings.Right("0" + Conversion.Hex(num6), 2));
+						this.selFanID3.Items.Add(Strings.Right("0" + Conversion.Hex(num6), 2));
 						num6 = checked(num6 + 1);
 					}
 					while (num6 <= 255);
@@ -389,7 +385,7 @@ namespace ObteRo
 					int num7 = 0;
 					do
 					{
-						this.selFanID3.Items.Add(RuntimeHelpers.GetObjectValue(Conversion.Hex(num7)));
+						this.selFanID3.Items.Add(Conversion.Hex(num7));
 						num7 = checked(num7 + 1);
 					}
 					while (num7 <= 15);
@@ -440,7 +436,7 @@ namespace ObteRo
 					int num8 = 0;
 					do
 					{
-						this.selFanID3.Items.Add(RuntimeHelpers.GetObjectValue(Conversion.Hex(num8)));
+						this.selFanID3.Items.Add(Conversion.Hex(num8));
 						num8 = checked(num8 + 1);
 					}
 					while (num8 <= 15);
@@ -489,7 +485,7 @@ namespace ObteRo
 					int num9 = 0;
 					do
 					{
-						this.selFanID3.Items.Add(RuntimeHelpers.GetObjectValue(checked(num9 + 1)));
+						this.selFanID3.Items.Add(checked(num9 + 1));
 						num9 = checked(num9 + 1);
 					}
 					while (num9 <= 9);
@@ -543,70 +539,57 @@ namespace ObteRo
 				array[4] = 0;
 				array[5] = 0;
 				array[6] = checked((byte)this.selFanID3.SelectedIndex);
-				bool @checked = this.cbxJ1.Checked;
-				if (@checked)
+				if (this.cbxJ1.Checked)
 				{
-					array[4] = checked((byte)((int)array[4] | 128));
+					array[4] = checked((byte)(array[4] | 128));
 				}
-				bool checked2 = this.cbxSW2_1.Checked;
-				if (checked2)
+				if (this.cbxSW2_1.Checked)
 				{
-					array[4] = checked((byte)((int)array[4] | 64));
+					array[4] = checked((byte)(array[4] | 64));
 				}
-				bool checked3 = this.cbxSW2_2.Checked;
-				if (checked3)
+				if (this.cbxSW2_2.Checked)
 				{
-					array[4] = checked((byte)((int)array[4] | 32));
+					array[4] = checked((byte)(array[4] | 32));
 				}
-				bool checked4 = this.cbxSW1_1.Checked;
-				if (checked4)
+				if (this.cbxSW1_1.Checked)
 				{
-					array[5] = checked((byte)((int)array[5] | 64));
+					array[5] = checked((byte)(array[5] | 64));
 				}
-				bool checked5 = this.cbxSW1_2.Checked;
-				if (checked5)
+				if (this.cbxSW1_2.Checked)
 				{
-					array[5] = checked((byte)((int)array[5] | 32));
+					array[5] = checked((byte)(array[5] | 32));
 				}
-				bool checked6 = this.cbxSW1_3.Checked;
-				if (checked6)
+				if (this.cbxSW1_3.Checked)
 				{
-					array[5] = checked((byte)((int)array[5] | 16));
+					array[5] = checked((byte)(array[5] | 16));
 				}
-				bool checked7 = this.cbxSW1_4.Checked;
-				if (checked7)
+				if (this.cbxSW1_4.Checked)
 				{
-					array[5] = checked((byte)((int)array[5] | 8));
+					array[5] = checked((byte)(array[5] | 8));
 				}
-				bool checked8 = this.cbxSW1_5.Checked;
-				if (checked8)
+				if (this.cbxSW1_5.Checked)
 				{
-					array[5] = checked((byte)((int)array[5] | 4));
+					array[5] = checked((byte)(array[5] | 4));
 				}
-				bool checked9 = this.cbxSW1_6.Checked;
-				if (checked9)
+				if (this.cbxSW1_6.Checked)
 				{
-					array[5] = checked((byte)((int)array[5] | 2));
+					array[5] = checked((byte)(array[5] | 2));
 				}
-				bool checked10 = this.cbxSW1_7.Checked;
-				if (checked10)
+				if (this.cbxSW1_7.Checked)
 				{
-					array[5] = checked((byte)((int)array[5] | 1));
+					array[5] = checked((byte)(array[5] | 1));
 				}
-				bool checked11 = this.cbxSW1_8.Checked;
-				if (checked11)
+				if (this.cbxSW1_8.Checked)
 				{
-					array[6] = checked((byte)((int)array[6] | 128));
+					array[6] = checked((byte)(array[6] | 128));
 				}
-				bool checked12 = this.cbxSW1_9.Checked;
-				if (checked12)
+				if (this.cbxSW1_9.Checked)
 				{
-					array[6] = checked((byte)((int)array[6] | 64));
+					array[6] = checked((byte)(array[6] | 64));
 				}
-				bool checked13 = this.cbxSW1_10.Checked;
-				if (checked13)
+				if (this.cbxSW1_10.Checked)
 				{
-					array[6] = checked((byte)((int)array[6] | 32));
+					array[6] = checked((byte)(array[6] | 32));
 				}
 			}
 			else
@@ -617,8 +600,7 @@ namespace ObteRo
 			}
 			array[7] = checked((byte)(this.selFanCommand.SelectedIndex + 1));
 			array[8] = 0;
-			bool flag = array[2] == 0 | array[2] == 1 | array[2] == 10 | array[2] == 7 | array[2] == 12 | array[2] == 13 && array[4] == 0 && array[5] == 0 && array[6] == 0;
-			if (flag)
+			if (array[2] == 0 | array[2] == 1 | array[2] == 10 | array[2] == 7 | array[2] == 12 | array[2] == 13 && array[4] == 0 && array[5] == 0 && array[6] == 0)
 			{
 				MessageBox.Show("select a valid ID different from all zeroes", "Error");
 			}
@@ -643,8 +625,7 @@ namespace ObteRo
 			array[9] = checked((byte)this.selHunterID6.SelectedIndex);
 			array[10] = checked((byte)(this.selHunterCommand.SelectedIndex + 1));
 			array[11] = 0;
-			bool flag = array[4] == 0 && array[5] == 0 && array[6] == 0 && array[7] == 0 && array[8] == 0 && array[9] == 0;
-			if (flag)
+			if (array[4] == 0 && array[5] == 0 && array[6] == 0 && array[7] == 0 && array[8] == 0 && array[9] == 0)
 			{
 				MessageBox.Show("select a valid ID different from all zeroes", "Error");
 			}
@@ -664,29 +645,25 @@ namespace ObteRo
 			array[4] = checked((byte)(this.selCurtainHouseCode.SelectedIndex + 65));
 			array[5] = checked((byte)(this.selCurtainUnitCode.SelectedIndex + 1));
 			object selectedItem = this.selCurtainCommand.SelectedItem;
-			bool flag = Operators.ConditionalCompareObjectEqual(selectedItem, "Open", false);
-			if (flag)
+			if (Operators.ConditionalCompareObjectEqual(selectedItem, "Open", false))
 			{
 				array[6] = 0;
 			}
 			else
 			{
-				bool flag2 = Operators.ConditionalCompareObjectEqual(selectedItem, "Close", false);
-				if (flag2)
+				if (Operators.ConditionalCompareObjectEqual(selectedItem, "Close", false))
 				{
 					array[6] = 1;
 				}
 				else
 				{
-					bool flag3 = Operators.ConditionalCompareObjectEqual(selectedItem, "Stop", false);
-					if (flag3)
+					if (Operators.ConditionalCompareObjectEqual(selectedItem, "Stop", false))
 					{
 						array[6] = 2;
 					}
 					else
 					{
-						bool flag4 = Operators.ConditionalCompareObjectEqual(selectedItem, "Program", false);
-						if (flag4)
+						if (Operators.ConditionalCompareObjectEqual(selectedItem, "Program", false))
 						{
 							array[6] = 3;
 						}
