@@ -274,8 +274,7 @@ namespace ObteRo
             if (recbuf[2] != 255)
             {
                 WriteMessage("Received data = ", false);
-                int loopTo = (int)(checked(recbuf[0] - 4d));
-                for (int i = 0; i <= loopTo; i++)
+                for (int i = 0; i <= recbuf[0] - 4; i++)
                 {
                     ch = recbuf[checked(i + 4)];
                     if (ch < 32)

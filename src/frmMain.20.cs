@@ -21,7 +21,7 @@ namespace ObteRo
             byte subtyp;
 
             WriteMessage("Packettype    = WEATHER");
-            subtyp = (byte)recbuf[2];
+            subtyp = recbuf[2];
             switch (subtyp)
             {
                 case (0x0):
@@ -41,7 +41,7 @@ namespace ObteRo
             WriteMessage("Sequence nbr  = " + recbuf[3]);
             WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[5]), 2) + " decimal:" + ((recbuf[4] * 256) + recbuf[5]));
 
-            subtyp = (byte)recbuf[2];
+            subtyp = recbuf[2];
             if ((subtyp == 0x0) | (subtyp == 0x2))
             {
                 dir = (recbuf[6] * 256) + recbuf[7];
@@ -84,7 +84,7 @@ namespace ObteRo
                 WriteMessage("Direction     = " + dir + " degrees  " + direct);
             }
 
-            subtyp = (byte)recbuf[2];
+            subtyp = recbuf[2];
             if ((subtyp == 0x0) |
                 (subtyp == 0x1) |
                 (subtyp == 0x2))
@@ -93,7 +93,7 @@ namespace ObteRo
                 WriteMessage("Average speed = " + (av / 10d) + " mtr/sec = " + Math.Round(av * 0.36, 2) + " km/hr" + " = " + Math.Round(av * 0.223693629, 2) + " mph");
             }
 
-            subtyp = (byte)recbuf[2];
+            subtyp = recbuf[2];
             if ((subtyp == 0x0) |
                 (subtyp == 0x1) |
                 (subtyp == 0x2))
@@ -102,7 +102,7 @@ namespace ObteRo
                 WriteMessage("Wind gust     = " + (gu / 10d) + " mtr/sec = " + Math.Round(gu * 0.36, 2) + " km/hr" + " = " + Math.Round(gu * 0.223693629, 2) + " mph");
             }
 
-            subtyp = (byte)recbuf[2];
+            subtyp = recbuf[2];
             if ((subtyp == 0x0) |
                 (subtyp == 0x1) |
                 (subtyp == 0x2))
@@ -113,7 +113,7 @@ namespace ObteRo
                 { WriteMessage("Temperature   = -" + System.Math.Round((((recbuf[12] & 0x7F) * 256) + recbuf[13]) / 10d, 2) + " °C"); }
             }
 
-            subtyp = (byte)recbuf[2];
+            subtyp = recbuf[2];
             if (subtyp == 0x63)
             {
                 if ((recbuf[14] & 0x80) == 0)
@@ -122,7 +122,7 @@ namespace ObteRo
                 { WriteMessage("Chill         = -" + System.Math.Round((((recbuf[14] & 0x7f) * 256) + recbuf[15]) / 10d, 2) + " °C"); }
             }
 
-            subtyp = (byte)recbuf[2];
+            subtyp = recbuf[2];
             if ((subtyp == 0x0) | (subtyp == 0x2))
             {
                 WriteMessage("Humidity      = " + recbuf[16]);
@@ -142,7 +142,7 @@ namespace ObteRo
                         break;
                 }
             }
-            subtyp = (byte)recbuf[2];
+            subtyp = recbuf[2];
             if (subtyp == 0x63)
             {
                 WriteMessage("Rain rate     = " + ((recbuf[18] * 256) + recbuf[19]) + " mm/h");
@@ -164,7 +164,7 @@ namespace ObteRo
                     break;
             }
 
-            subtyp = (byte)recbuf[2];
+            subtyp = recbuf[2];
             if ((subtyp == 0x0) | (subtyp == 0x2))
             {
                 if (recbuf[2] == 0)
@@ -207,12 +207,11 @@ namespace ObteRo
                     WriteMessage("Solar         = " + ((recbuf[24] * 256) + recbuf[25]) + " Watt/m2");
                     break;
             }
-            subtyp = (byte)recbuf[2];
+            subtyp = recbuf[2];
             if (subtyp == 0x63)
             {
-                var _with7 = recbuf;
-                WriteMessage("Barometer     = " + ((_with7[26] * 256) + _with7[27]) + " hPa");
-                switch (_with7[28])
+                WriteMessage("Barometer     = " + ((recbuf[26] * 256) + recbuf[27]) + " hPa");
+                switch (recbuf[28])
                 {
                     case 0x0:
                         WriteMessage("Forecast      = No information available");
@@ -341,11 +340,9 @@ namespace ObteRo
             WriteMessage("Nbr of pulses = " + (((recbuf[0] - 4)) / 4d));
 
             {
-                var _with12 = recbuf;
-                var loopTo = (_with12[0] - 6);
-                for (int i = 0; i <= loopTo; i += 2)
+                for (int i = 0; i <= recbuf[0] - 6; i += 2)
                 {
-                    WriteMessage((_with12[i + 5] * 256 + _with12[i + 6]) + "  ", false);
+                    WriteMessage((recbuf[i + 5] * 256 + recbuf[i + 6]) + "  ", false);
                 }
                 WriteMessage(" ");
             }
@@ -373,9 +370,8 @@ namespace ObteRo
 
         private void ButtonSaveSettings_Click_1(object sender, EventArgs e)
         {
-            int cmd = 0x6;
             string @string = "Save Settings";
-            SendCommand((byte)cmd, ref @string);
+            SendCommand((byte)ICMD.cmdSAVE, ref @string);
         }
 
         #endregion
@@ -390,7 +386,7 @@ namespace ObteRo
             _sendbuf[1] = 0x00;
             _sendbuf[2] = 0x00;
             _sendbuf[3] = this.bytSeqNbr;
-            _sendbuf[4] = 0x3;
+            _sendbuf[4] = (byte)ICMD.cmdSETMODE;
 
             //Messageformat
             //bit 7: not used

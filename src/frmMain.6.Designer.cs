@@ -340,11 +340,8 @@ namespace ObteRo
             }
 
             WriteMessage("Sequence nbr  = " + recbuf[3]);
-            {
-                var withBlock = nrids;
-                for (int i = 1, loopTo = withBlock; i <= loopTo; i++)
-                    WriteMessage("id" + i + "           = " + Strings.Right("0" + Conversion.Hex(recbuf[4 + i - 1]), 2));
-            }
+            for (int i = 1; i <= nrids; i++)
+                WriteMessage("id" + i + "           = " + Strings.Right("0" + Conversion.Hex(recbuf[4 + i - 1]), 2));
 
             if ((recbuf[28] & 15) == 0)
             {
@@ -1148,20 +1145,17 @@ namespace ObteRo
 
                                 case 20:
                                     {
+                                        if (recbuf[8] == 4)
                                         {
-                                            var withBlock = recbuf[8];
-                                            if (withBlock == 4)
-                                            {
-                                                WriteMessage("List remotes");
-                                            }
-                                            else if (withBlock == 5)
-                                            {
-                                                WriteMessage("Erase this remote");
-                                            }
-                                            else if (withBlock == 6)
-                                            {
-                                                WriteMessage("Erase all remotes");
-                                            }
+                                            WriteMessage("List remotes");
+                                        }
+                                        else if (recbuf[8] == 5)
+                                        {
+                                            WriteMessage("Erase this remote");
+                                        }
+                                        else if (recbuf[8] == 6)
+                                        {
+                                            WriteMessage("Erase all remotes");
                                         }
 
                                         break;

@@ -211,10 +211,9 @@ namespace ObteRo
                                         WriteMessage("RFXtrx433");
                                         TextBoxTransceiverType.Text = "RFXtrx433";
                                         {
-                                            ComboBox comboBox4 = selOutputPWR;
-                                            comboBox4.Items.Clear();
-                                            comboBox4.Items.Add("+10 dBm");
-                                            comboBox4.SelectedIndex = 0;
+                                            selOutputPWR.Items.Clear();
+                                            selOutputPWR.Items.Add("+10 dBm");
+                                            selOutputPWR.SelectedIndex = 0;
                                             break;
                                         }
                                     case "1.0":
@@ -230,10 +229,9 @@ namespace ObteRo
                                         }
 
                                         {
-                                            ComboBox comboBox3 = selOutputPWR;
-                                            comboBox3.Items.Clear();
-                                            comboBox3.Items.Add("+10 dBm");
-                                            comboBox3.SelectedIndex = 0;
+                                            selOutputPWR.Items.Clear();
+                                            selOutputPWR.Items.Add("+10 dBm");
+                                            selOutputPWR.SelectedIndex = 0;
                                             break;
                                         }
                                     case "1.1":
@@ -249,10 +247,9 @@ namespace ObteRo
                                         }
 
                                         {
-                                            ComboBox comboBox2 = selOutputPWR;
-                                            comboBox2.Items.Clear();
-                                            comboBox2.Items.Add("+10 dBm");
-                                            comboBox2.SelectedIndex = 0;
+                                            selOutputPWR.Items.Clear();
+                                            selOutputPWR.Items.Add("+10 dBm");
+                                            selOutputPWR.SelectedIndex = 0;
                                             break;
                                         }
                                     case "1.2":
@@ -268,10 +265,9 @@ namespace ObteRo
                                         }
 
                                         {
-                                            ComboBox comboBox5 = selOutputPWR;
-                                            comboBox5.Items.Clear();
-                                            comboBox5.Items.Add("+10 dBm");
-                                            comboBox5.SelectedIndex = 0;
+                                            selOutputPWR.Items.Clear();
+                                            selOutputPWR.Items.Add("+10 dBm");
+                                            selOutputPWR.SelectedIndex = 0;
                                             break;
                                         }
                                     case "1.3":
@@ -287,96 +283,90 @@ namespace ObteRo
                                         }
 
                                         {
-                                            ComboBox comboBox = selOutputPWR;
-                                            comboBox.Items.Clear();
-                                            comboBox.Items.Add("+10 dBm");
-                                            comboBox.SelectedIndex = 0;
+                                            selOutputPWR.Items.Clear();
+                                            selOutputPWR.Items.Add("+10 dBm");
+                                            selOutputPWR.SelectedIndex = 0;
                                             break;
                                         }
                                     case "2.0":
                                         {
                                             WriteMessage("RFXtrx868X");
                                             TextBoxTransceiverType.Text = "RFXtrx868X";
-                                            ComboBox comboBox11 = selOutputPWR;
-                                            comboBox11.Items.Clear();
+                                            selOutputPWR.Items.Clear();
                                             for (int i = 18; i >= 0; i--)
                                             {
-                                                comboBox11.Items.Add("-" + Conversions.ToString(i) + " dBm");
+                                                selOutputPWR.Items.Add("-" + Conversions.ToString(i) + " dBm");
                                             }
 
                                             for (int j = 1; j <= 10; j++)
                                             {
-                                                comboBox11.Items.Add("+" + Conversions.ToString(j) + " dBm");
+                                                selOutputPWR.Items.Add("+" + Conversions.ToString(j) + " dBm");
                                             }
 
-                                            comboBox11.Items.Add("+11 dBm !");
-                                            comboBox11.Items.Add("+12 dBm !");
-                                            comboBox11.Items.Add("+13 dBm !");
-                                            comboBox11.SelectedIndex = recbuf[13];
+                                            selOutputPWR.Items.Add("+11 dBm !");
+                                            selOutputPWR.Items.Add("+12 dBm !");
+                                            selOutputPWR.Items.Add("+13 dBm !");
+                                            selOutputPWR.SelectedIndex = recbuf[13];
                                             break;
                                         }
                                     case "2.1":
                                         {
                                             WriteMessage("RFXtrx868XL");
                                             TextBoxTransceiverType.Text = "RFXtrx868XL";
-                                            ComboBox comboBox12 = selOutputPWR;
-                                            comboBox12.Items.Clear();
-                                            for (int num2 = 18; num2 >= 0; num2--)
+                                            selOutputPWR.Items.Clear();
+                                            for (int i = 18; i >= 0; i--)
                                             {
-                                                comboBox12.Items.Add("-" + Conversions.ToString(num2) + " dBm");
+                                                selOutputPWR.Items.Add("-" + Conversions.ToString(i) + " dBm");
                                             }
 
-                                            for (int k = 1; k <= 10; k++)
+                                            for (int j = 1; j <= 10; j++)
                                             {
-                                                comboBox12.Items.Add("+" + Conversions.ToString(k) + " dBm");
+                                                selOutputPWR.Items.Add("+" + Conversions.ToString(j) + " dBm");
                                             }
 
-                                            comboBox12.Items.Add("+11 dBm !");
-                                            comboBox12.Items.Add("+12 dBm !");
-                                            comboBox12.Items.Add("+13 dBm !");
-                                            comboBox12.SelectedIndex = recbuf[13];
+                                            selOutputPWR.Items.Add("+11 dBm !");
+                                            selOutputPWR.Items.Add("+12 dBm !");
+                                            selOutputPWR.Items.Add("+13 dBm !");
+                                            selOutputPWR.SelectedIndex = recbuf[13];
                                             break;
                                         }
                                     case "2.2":
                                         WriteMessage("RFXtrx433XXL");
                                         TextBoxTransceiverType.Text = "RFXtrx433XXL";
                                         {
-                                            ComboBox comboBox10 = selOutputPWR;
-                                            comboBox10.Items.Clear();
-                                            comboBox10.Items.Add("+10 dBm");
-                                            comboBox10.SelectedIndex = 0;
+                                            selOutputPWR.Items.Clear();
+                                            selOutputPWR.Items.Add("+10 dBm");
+                                            selOutputPWR.SelectedIndex = 0;
                                             break;
                                         }
                                     case "2.3":
                                         WriteMessage("RFXtrx315XXL");
                                         TextBoxTransceiverType.Text = "RFXtrx315XXL";
                                         {
-                                            ComboBox comboBox9 = selOutputPWR;
-                                            comboBox9.Items.Clear();
-                                            comboBox9.Items.Add("+10 dBm");
-                                            comboBox9.SelectedIndex = 0;
+                                            selOutputPWR.Items.Clear();
+                                            selOutputPWR.Items.Add("+10 dBm");
+                                            selOutputPWR.SelectedIndex = 0;
                                             break;
                                         }
                                     case "2.4":
                                         {
                                             WriteMessage("RFXtrx868XL");
                                             TextBoxTransceiverType.Text = "RFXtrx868XL";
-                                            ComboBox comboBox14 = selOutputPWR;
-                                            comboBox14.Items.Clear();
-                                            for (int l = 18; l >= 0; l--)
+                                            selOutputPWR.Items.Clear();
+                                            for (int i = 18; i >= 0; i--)
                                             {
-                                                comboBox14.Items.Add("-" + Conversions.ToString(l) + " dBm");
+                                                selOutputPWR.Items.Add("-" + Conversions.ToString(i) + " dBm");
                                             }
 
-                                            for (int m = 1; m <= 10; m++)
+                                            for (int j = 1; j <= 10; j++)
                                             {
-                                                comboBox14.Items.Add("+" + Conversions.ToString(m) + " dBm");
+                                                selOutputPWR.Items.Add("+" + Conversions.ToString(j) + " dBm");
                                             }
 
-                                            comboBox14.Items.Add("+11 dBm !");
-                                            comboBox14.Items.Add("+12 dBm !");
-                                            comboBox14.Items.Add("+13 dBm !");
-                                            comboBox14.SelectedIndex = recbuf[13];
+                                            selOutputPWR.Items.Add("+11 dBm !");
+                                            selOutputPWR.Items.Add("+12 dBm !");
+                                            selOutputPWR.Items.Add("+13 dBm !");
+                                            selOutputPWR.SelectedIndex = recbuf[13];
                                             break;
                                         }
                                     case "3.0":
@@ -384,10 +374,9 @@ namespace ObteRo
                                         WriteMessage("RFXtrx433XL");
                                         TextBoxTransceiverType.Text = "RFXtrx433XL";
                                         {
-                                            ComboBox comboBox8 = selOutputPWR;
-                                            comboBox8.Items.Clear();
-                                            comboBox8.Items.Add("+10 dBm");
-                                            comboBox8.SelectedIndex = 0;
+                                            selOutputPWR.Items.Clear();
+                                            selOutputPWR.Items.Add("+10 dBm");
+                                            selOutputPWR.SelectedIndex = 0;
                                             break;
                                         }
                                     case "3.2":
@@ -396,7 +385,7 @@ namespace ObteRo
                                             WriteMessage("RFX433/RFX868/RFXtrx868XL");
                                             if (recbuf[5] == 85)
                                             {
-                                                if (recbuf[12] == Conversions.ToDouble("2"))
+                                                if (recbuf[12] == 2)
                                                 {
                                                     TextBoxTransceiverType.Text = "RFXtrx868XL / RFX868";
                                                 }
@@ -405,7 +394,7 @@ namespace ObteRo
                                                     TextBoxTransceiverType.Text = "RFX868-H";
                                                 }
                                             }
-                                            else if (recbuf[12] == Conversions.ToDouble("2"))
+                                            else if (recbuf[12] == 2)
                                             {
                                                 TextBoxTransceiverType.Text = "RFX433";
                                             }
@@ -414,40 +403,38 @@ namespace ObteRo
                                                 TextBoxTransceiverType.Text = "RFX433-H";
                                             }
 
-                                            ComboBox comboBox13 = selOutputPWR;
-                                            comboBox13.Items.Clear();
-                                            for (int n = 18; n >= 0; n--)
+                                            selOutputPWR.Items.Clear();
+                                            for (int i = 18; i >= 0; i--)
                                             {
-                                                comboBox13.Items.Add("-" + Conversions.ToString(n) + " dBm");
+                                                selOutputPWR.Items.Add("-" + Conversions.ToString(i) + " dBm");
                                             }
 
-                                            for (int o = 1; o <= 10; o++)
+                                            for (int j = 1; j <= 10; j++)
                                             {
-                                                comboBox13.Items.Add("+" + Conversions.ToString(o) + " dBm");
+                                                selOutputPWR.Items.Add("+" + Conversions.ToString(j) + " dBm");
                                             }
 
-                                            comboBox13.Items.Add("+11 dBm !");
-                                            comboBox13.Items.Add("+12 dBm !");
-                                            comboBox13.Items.Add("+13 dBm !");
-                                            if (recbuf[12] == Conversions.ToDouble("3"))
+                                            selOutputPWR.Items.Add("+11 dBm !");
+                                            selOutputPWR.Items.Add("+12 dBm !");
+                                            selOutputPWR.Items.Add("+13 dBm !");
+                                            if (recbuf[12] == 3)
                                             {
-                                                comboBox13.Items.Add("+14 dBm !");
-                                                comboBox13.Items.Add("+15 dBm !");
-                                                comboBox13.Items.Add("+16 dBm !");
-                                                comboBox13.Items.Add("+17 dBm !");
+                                                selOutputPWR.Items.Add("+14 dBm !");
+                                                selOutputPWR.Items.Add("+15 dBm !");
+                                                selOutputPWR.Items.Add("+16 dBm !");
+                                                selOutputPWR.Items.Add("+17 dBm !");
                                             }
 
-                                            comboBox13.SelectedIndex = recbuf[13];
+                                            selOutputPWR.SelectedIndex = recbuf[13];
                                             break;
                                         }
                                     case "3.4":
                                         WriteMessage("RFX310");
                                         TextBoxTransceiverType.Text = "RFX310";
                                         {
-                                            ComboBox comboBox7 = selOutputPWR;
-                                            comboBox7.Items.Clear();
-                                            comboBox7.Items.Add("+10 dBm");
-                                            comboBox7.SelectedIndex = 0;
+                                            selOutputPWR.Items.Clear();
+                                            selOutputPWR.Items.Add("+10 dBm");
+                                            selOutputPWR.SelectedIndex = 0;
                                             break;
                                         }
                                     default:
