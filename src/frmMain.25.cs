@@ -376,13 +376,10 @@ namespace ObteRo
                     WriteCom(data, "RAW transmit command");
                 }
             }
-            catch (Exception localException)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(localException);
-                Exception ex = localException;
                 objReader?.Close();
                 WriteMessage("Error:" + ex.ToString(), true);
-                ProjectData.ClearProjectError();
             }
         }
         private void btnT1_Click(object sender, EventArgs e)

@@ -84,11 +84,8 @@ namespace ObteRo
             {
                 Process.Start("http://" + LinkLabel1.Text);
             }
-            catch (Exception exc)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(exc);
-                Exception ex = exc;
-                ProjectData.ClearProjectError();
             }
         }
         private void MenuItemConnect_Click(object sender, EventArgs e)
@@ -119,8 +116,6 @@ namespace ObteRo
                 }
                 catch (Exception exc)
                 {
-                    ProjectData.SetProjectError(exc);
-                    ProjectData.ClearProjectError();
                 }
             }
 
@@ -162,20 +157,14 @@ namespace ObteRo
                         stream = client.GetStream();
                     }
 
-                    catch (System.ArgumentNullException exc)
+                    catch (System.ArgumentNullException ex)
                     {
-                        ProjectData.SetProjectError(exc);
-                        var ex = exc;
                         WriteMessage("ArgumentNullException: " + ex.Message);
-                        ProjectData.ClearProjectError();
                         return;
                     }
-                    catch (System.Net.Sockets.SocketException exc1)
+                    catch (System.Net.Sockets.SocketException ex)
                     {
-                        ProjectData.SetProjectError(exc1);
-                        var ex = exc1;
                         WriteMessage("SocketException:" + Conversions.ToString(ex.ErrorCode) + " " + ex.Message);
-                        ProjectData.ClearProjectError();
                         return;
                     }
                     sbr.Panels[0].Text = "IP: " + ipnumb + "  Port: " + Conversions.ToString(ipportnr);
@@ -259,12 +248,9 @@ namespace ObteRo
                     ToolBar1.Buttons[4].Enabled = true;
                 }
 
-                catch (Exception exc)
+                catch (Exception ex)
                 {
-                    ProjectData.SetProjectError(exc);
-                    Exception ex = exc;
                     MessageBox.Show("Unable to open log file: " + ex.Message, "Error");
-                    ProjectData.ClearProjectError();
                 }
             }
 
@@ -347,7 +333,7 @@ namespace ObteRo
                 byte[] sndbuf = new byte[14];
 
                         sndbuf[0] = 0x0D;
-                        sndbuf[1] = (byte)(0u);
+                        sndbuf[1] = 0;
                         sndbuf[2] = 0x0;
                         sndbuf[3] = bytSeqNbr;
                         sndbuf[4] = command;
@@ -364,16 +350,14 @@ namespace ObteRo
         }
         private void RESETtrx() 
         {
-            int cmdFunction = 0; 
             string temp = "Reset receiver/transceiver";
-            SendCommand(Convert.ToByte(cmdFunction), ref temp);
+            SendCommand((byte)ICMD.cmdRESET, ref temp);
             Resettimer = 5;
         }
         private void GetStatus() 
         {
-            int cmdFunction = 2;
             string temp = "Get Status" ; 
-            SendCommand(Convert.ToByte(cmdFunction), ref temp); 
+            SendCommand((byte)ICMD.cmdSTATUS, ref temp); 
             maxticks = 0;
         }
         private void WriteSignalLevel(byte signallevel, bool dBm) 
@@ -526,8 +510,7 @@ namespace ObteRo
                 btnFS20.Enabled = true;
             }
             Clear_Checkboxes();
-            byte switchExpr = BytTrxType;
-            switch (switchExpr)
+            switch (BytTrxType)
             {
                 case (int)'P':
                     {
