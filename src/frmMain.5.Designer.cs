@@ -351,18 +351,17 @@ namespace ObteRo
             try
 
             {
-                var p = RS232Port;
-                p.Open();
+                RS232Port.Open();
 
-                if ((p.IsOpen))
+                if ((RS232Port.IsOpen))
                 {
                     // remove from finalize queue
-                    GC.SuppressFinalize(p.BaseStream);
+                    GC.SuppressFinalize(RS232Port.BaseStream);
 
-                    p.DtrEnable = (true);
-                    p.RtsEnable = (true);
+                    RS232Port.DtrEnable = (true);
+                    RS232Port.RtsEnable = (true);
 
-                    p.DiscardInBuffer();
+                    RS232Port.DiscardInBuffer();
                     return true;
                 }
                 else
@@ -381,18 +380,17 @@ namespace ObteRo
         {
             try
             {
-                var p = RS232Port;
 
-                if ((p.IsOpen)) p.Close();
+                if ((RS232Port.IsOpen)) RS232Port.Close();
 
-                p.PortName = (comport);
-                p.BaudRate = (baudrate);
-                p.Parity = Parity.None;
-                p.DataBits = (8);
-                p.StopBits = StopBits.One;
-                p.Handshake = Handshake.None;
-                p.ReadBufferSize = (4096);
-                p.WriteTimeout = (500);
+                RS232Port.PortName = (comport);
+                RS232Port.BaudRate = (baudrate);
+                RS232Port.Parity = Parity.None;
+                RS232Port.DataBits = (8);
+                RS232Port.StopBits = StopBits.One;
+                RS232Port.Handshake = Handshake.None;
+                RS232Port.ReadBufferSize = (4096);
+                RS232Port.WriteTimeout = (500);
 
                 return true;
             }
@@ -420,11 +418,10 @@ namespace ObteRo
         {
             try
             {
-                var p = RS232Port;
 
-                if ((p.IsOpen))
+                if ((RS232Port.IsOpen))
                 {
-                    return p.BytesToRead;
+                    return RS232Port.BytesToRead;
                 }
                 else
                 {
@@ -493,7 +490,7 @@ namespace ObteRo
 
         private void WriteCom(byte[] kar, string message)
         {
-            short tester;
+            short index;
             if ((Operators.CompareString(message, "", false) != 0))
             {
                 WriteMessage("================================================");
@@ -531,9 +528,9 @@ namespace ObteRo
                     System.Windows.Forms.Application.DoEvents();
                 }
 
-                for (tester = 0; tester <= (short)(kar.Length - 1); tester++)
+                for (index = 0; index <= (short)(kar.Length - 1); index++)
                 {
-                    recbuf[tester] = kar[tester];
+                    recbuf[index] = kar[index];
                 }
 
                 decode_messages(false);
@@ -574,7 +571,7 @@ namespace ObteRo
                 else
                 {
                     // convert the hex (A-F) to an integer and add it to val
-                    var sum = (byte)(c - ((byte)55));
+                    var sum = (byte)(c - 55);
                     if (sum > 9 & sum < 16)
                     {
                         val += (byte)(sum << (4 * i & 7));
@@ -593,16 +590,16 @@ namespace ObteRo
         //simulate the serial port RX using a hex validated string
         private void SimulateRxChar()
         {
-            short tester;
+            short index;
             tmrRead.Enabled = false;
-            byte A = HEXstr2Int(Strings.Mid(TextBoxSimulate.Text, 1, 2));
+            byte length = HEXstr2Int(Strings.Mid(TextBoxSimulate.Text, 1, 2));
 
-            if (TextBoxSimulate.TextLength == (A * 2 + 2))
+            if (TextBoxSimulate.TextLength == (length * 2 + 2))
             {
-                ProcessReceivedChar(A);
-                for (tester = 0; tester <= (short)(A - 1); tester++)
+                ProcessReceivedChar(length);
+                for (index = 0; index <= (short)(length - 1); index++)
                 {
-                    ProcessReceivedChar(HEXstr2Int(Strings.Mid(TextBoxSimulate.Text, tester * 2 + 3, 2)));
+                    ProcessReceivedChar(HEXstr2Int(Strings.Mid(TextBoxSimulate.Text, index * 2 + 3, 2)));
                 }
 
                 TextBoxSimulate.Clear();
@@ -679,7 +676,7 @@ namespace ObteRo
                 recbuf[recbytes] = sComChar;
                 recbytes += 1;
 
-                if ((int)recbytes > recbuf[0])
+                if (recbytes > recbuf[0])
                 {
                     WriteMessageWithoutLog(Strings.Right("0" + Conversion.Hex(sComChar), 2));
                     recbytes = 0;
