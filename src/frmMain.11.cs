@@ -24,8 +24,7 @@ namespace ObteRo
                         WriteMessage("ID" + "            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[6]), 2) + " decimal:" + Conversions.ToString(this.recbuf[4]*65536 + this.recbuf[5] * 256 + this.recbuf[6]));
                         WriteMessage("Unit" + "          = " + this.recbuf[7].ToString());
                         WriteMessage("Command" + "       = ", false);
-                        byte num = this.recbuf[8];
-                        switch (num)
+                        switch (this.recbuf[8])
                         {
                             case 0:
                                 {
@@ -166,8 +165,7 @@ namespace ObteRo
                         WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[6]), 2) + " decimal:" + Conversions.ToString(this.recbuf[5]*256 + this.recbuf[6]));
                         WriteMessage("Unit          = " + this.recbuf[7].ToString());
                         WriteMessage("Command       = ", false);
-                        byte num = this.recbuf[8];
-                        switch (num)
+                        switch (this.recbuf[8])
                         {
                             case 0:
                                 {
@@ -199,8 +197,7 @@ namespace ObteRo
                         WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[6]), 2) + " decimal:" + Conversions.ToString(this.recbuf[4] * 65536 + this.recbuf[5] * 256 + this.recbuf[6]));
                         WriteMessage("Unit          = " + this.recbuf[7].ToString());
                         WriteMessage("Command       = ", false);
-                        byte num = this.recbuf[8];
-                        switch (num)
+                        switch (this.recbuf[8])
                         {
                             case 0:
                                 {
@@ -244,8 +241,7 @@ namespace ObteRo
                         WriteMessage("Sequence nbr  = " + this.recbuf[3].ToString());
                         WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[6]), 2) + " decimal:" + Conversions.ToString(this.recbuf[5]*256 + this.recbuf[6]));
                         WriteMessage("Command       = ", false);
-                        byte num = this.recbuf[8];
-                        switch (num)
+                        switch (this.recbuf[8])
                         {
                             case 0:
                                 {
@@ -317,8 +313,7 @@ namespace ObteRo
                         WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[6]), 2) + " decimal:" + Conversions.ToString(this.recbuf[4] * 65536 + this.recbuf[5] * 256 + this.recbuf[6]));
                         WriteMessage("Unit          = " + this.recbuf[7].ToString());
                         WriteMessage("Command       = ", false);
-                        byte num = this.recbuf[8];
-                        switch (num)
+                        switch (this.recbuf[8])
                         {
                             case 0:
                                 {
@@ -354,8 +349,7 @@ namespace ObteRo
                         WriteMessage("Sequence nbr  = " + this.recbuf[3].ToString());
                         WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[6]), 2) + " decimal:" + Conversions.ToString(this.recbuf[5]*256 + this.recbuf[6]));
                         WriteMessage("Command       = ", false);
-                        byte num = this.recbuf[8];
-                        switch (num)
+                        switch (this.recbuf[8])
                         {
                             case 0:
                                 {
@@ -411,8 +405,7 @@ namespace ObteRo
                         WriteMessage("Sequence nbr  = " + this.recbuf[3].ToString());
                         WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[6]), 2) + " decimal:" + Conversions.ToString(this.recbuf[4] * 65536 + this.recbuf[5] * 256 + this.recbuf[6]));
                         WriteMessage("Command       = ", false);
-                        byte num = this.recbuf[8];
-                        switch (num)
+                        switch (this.recbuf[8])
                         {
                             case 0:
                                 {
@@ -459,8 +452,7 @@ namespace ObteRo
                         WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[6]), 2) + " decimal:" + Conversions.ToString(this.recbuf[5]*256 + this.recbuf[6]));
                         WriteMessage("Unit          = " + this.recbuf[7].ToString());
                         WriteMessage("Command       = ", false);
-                        byte num = this.recbuf[8];
-                        switch (num)
+                        switch (this.recbuf[8])
                         {
                             case 0:
                                 {
@@ -487,8 +479,7 @@ namespace ObteRo
                         WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[6]), 2) + " decimal:" + Conversions.ToString(this.recbuf[4]*65536 + this.recbuf[5] * 256 + this.recbuf[6]));
                         WriteMessage("Unit          = " + this.recbuf[7].ToString());
                         WriteMessage("Command       = ", false);
-                        byte num = this.recbuf[8];
-                        switch (num)
+                        switch (this.recbuf[8])
                         {
                             case 0:
                                 {
@@ -524,8 +515,7 @@ namespace ObteRo
                         WriteMessage("Sequence nbr  = " + this.recbuf[3].ToString());
                         WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[6]), 2) + " decimal:" + Conversions.ToString(this.recbuf[5]*256 + this.recbuf[6]));
                         WriteMessage("Command       = ", false);
-                        byte num = this.recbuf[8];
-                        switch (num)
+                        switch (this.recbuf[8])
                         {
                             case 0:
                                 {
@@ -641,8 +631,7 @@ namespace ObteRo
                         WriteMessage("Sequence nbr  = " + this.recbuf[3].ToString());
                         WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[6]), 2) + " decimal:" + Conversions.ToString(this.recbuf[5]*256 + this.recbuf[6]));
                         WriteMessage("Command       = ", false);
-                        byte num = this.recbuf[8];
-                        switch (num)
+                        switch (this.recbuf[8])
                         {
                             case 0:
                                 {
@@ -712,8 +701,7 @@ namespace ObteRo
                         WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[6]), 2) + " decimal:" + Conversions.ToString(this.recbuf[4] * 65536 + this.recbuf[5] * 256 + this.recbuf[6]));
                         WriteMessage("Unit          = " + this.recbuf[7].ToString());
                         WriteMessage("Command       = ", false);
-                        byte num = this.recbuf[8];
-                        switch (num)
+                        switch (this.recbuf[8])
                         {
                             case 0:
                                 {
@@ -750,8 +738,7 @@ namespace ObteRo
                         WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[6]), 2) + " decimal:" + Conversions.ToString(this.recbuf[5]*256 + this.recbuf[6]));
                         WriteMessage("Unit          = " + this.recbuf[7].ToString());
                         WriteMessage("Command       = ", false);
-                        byte num = this.recbuf[8];
-                        switch (num)
+                        switch (this.recbuf[8])
                         {
                             case 0:
                                 {
@@ -843,11 +830,10 @@ namespace ObteRo
                         WriteMessage("subtype       = Blyss");
                         WriteMessage("Sequence nbr  = " + this.recbuf[3].ToString());
                         WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + " decimal:" + Conversions.ToString(this.recbuf[4]*256 + this.recbuf[5]));
-                        WriteMessage("groupcode     = " + Conversions.ToString(Strings.Chr((int)this.recbuf[6])));
+                        WriteMessage("groupcode     = " + Conversions.ToString(Strings.Chr(this.recbuf[6])));
                         WriteMessage("unitcode      = " + this.recbuf[7].ToString());
                         WriteMessage("Command       = ", false);
-                        byte num = this.recbuf[8];
-                        switch (num)
+                        switch (this.recbuf[8])
                         {
                             case 0:
                                 {
@@ -887,8 +873,7 @@ namespace ObteRo
                         WriteMessage("groupcode     = " + Conversions.ToString(this.recbuf[6]));
                         WriteMessage("unitcode      = " + this.recbuf[7].ToString());
                         WriteMessage("Command       = ", false);
-                        byte num = this.recbuf[8];
-                        switch (num)
+                        switch (this.recbuf[8])
                         {
                             case 0:
                                 {

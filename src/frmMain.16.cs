@@ -60,17 +60,17 @@ namespace ObteRo
 				case 0x1:
 				case 0x3:
 					{
-						WriteMessage("ID            = 0x" + Conversion.Hex(recbuf[4]) + Strings.Right("0" + Conversion.Hex(recbuf[5]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[6]), 2) + " decimal:" + checked(recbuf[4] * 0x10000 + recbuf[5] * 0x100 + (int)recbuf[6]));
+						WriteMessage("ID            = 0x" + Conversion.Hex(recbuf[4]) + Strings.Right("0" + Conversion.Hex(recbuf[5]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[6]), 2) + " decimal:" + checked(recbuf[4] * 0x10000 + recbuf[5] * 0x100 + recbuf[6]));
 						break;
 					}
 
 				case 0x2:
 					{
-						WriteMessage("ID            = 0x" + Strings.Right("0" + Conversion.Hex(recbuf[5]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[6]), 2) + " decimal:" + checked(recbuf[5] * 0x100 + (int)recbuf[6]));
+						WriteMessage("ID            = 0x" + Strings.Right("0" + Conversion.Hex(recbuf[5]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[6]), 2) + " decimal:" + checked(recbuf[5] * 0x100 + recbuf[6]));
 						break;
 					}
 			}
-			switch ((int)recbuf[7])
+			switch (recbuf[7])
 			{
 				case 0x0:
 					{
@@ -297,7 +297,7 @@ namespace ObteRo
 					}
 			}
 			WriteMessage("Sequence nbr  = " + recbuf[3].ToString());
-			WriteMessage("ID            = 0x" + Strings.Right("0" + Conversion.Hex(recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[5]), 2) + " decimal:" + checked(recbuf[4] * 0x100 + (int)recbuf[5]));
+			WriteMessage("ID            = 0x" + Strings.Right("0" + Conversion.Hex(recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[5]), 2) + " decimal:" + checked(recbuf[4] * 0x100 + recbuf[5]));
 
 			WriteMessage("Command       = ", false);
 			switch (recbuf[6])
@@ -373,7 +373,7 @@ namespace ObteRo
 					{
 						WriteMessage("subtype       = Smartwares");
 						WriteMessage("Sequence nbr  = " + recbuf[3].ToString());
-						WriteMessage("ID            = " + Conversion.Hex(recbuf[4]) + Strings.Right("0" + Conversion.Hex(recbuf[5]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[6]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[7]), 2) + " decimal:" + checked((long)recbuf[4] * 0x1000000 + recbuf[5] * 0x10000 + recbuf[6] * 0x100 + (int)recbuf[7]));
+						WriteMessage("ID            = " + Conversion.Hex(recbuf[4]) + Strings.Right("0" + Conversion.Hex(recbuf[5]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[6]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[7]), 2) + " decimal:" + checked((long)recbuf[4] * 0x1000000 + recbuf[5] * 0x10000 + recbuf[6] * 0x100 + recbuf[7]));
 						WriteMessage("Unit          = " + Conversions.ToString(recbuf[8]));
 						WriteMessage("Command       = ", false);
 						switch (recbuf[9])
@@ -426,9 +426,9 @@ namespace ObteRo
 			}
 
 			WriteMessage("Sequence nbr  = " + recbuf[3].ToString());
-			WriteMessage("ID            = " + Conversion.Hex(recbuf[4]) + Strings.Right("0" + Conversion.Hex(recbuf[5]), 2) + " decimal:" + checked(recbuf[4] * 0x100 + (int)recbuf[5]));
-			WriteMessage("Sensor1 temp  = " + checked(recbuf[6] * 0x100 + (int)recbuf[7]).ToString() + " °C");
-			WriteMessage("Sensor2 temp  = " + checked(recbuf[8] * 0x100 + (int)recbuf[9]).ToString() + " °C");
+			WriteMessage("ID            = " + Conversion.Hex(recbuf[4]) + Strings.Right("0" + Conversion.Hex(recbuf[5]), 2) + " decimal:" + checked(recbuf[4] * 0x100 + recbuf[5]));
+			WriteMessage("Sensor1 temp  = " + checked(recbuf[6] * 0x100 + recbuf[7]).ToString() + " °C");
+			WriteMessage("Sensor2 temp  = " + checked(recbuf[8] * 0x100 + recbuf[9]).ToString() + " °C");
 			WriteSignalLevel(recbuf[10], true);
 			if ((recbuf[10] & 0xf) == 0x0)
 			{
@@ -459,16 +459,16 @@ namespace ObteRo
 			}
 
 			WriteMessage("Sequence nbr  = " + recbuf[3].ToString());
-			WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[5]), 2) + " decimal:" + checked(recbuf[4] * 0x100 + (int)recbuf[5]));
+			WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[5]), 2) + " decimal:" + checked(recbuf[4] * 0x100 + recbuf[5]));
 			if ((recbuf[6] & 0x80) == 0x0)
 			{
-				WriteMessage("Temperature   = " + Math.Round((double)checked(recbuf[6] * 0x100 + (int)recbuf[7]) / 10, 2).ToString() + " °C");
+				WriteMessage("Temperature   = " + Math.Round((double)checked(recbuf[6] * 0x100 + recbuf[7]) / 10, 2).ToString() + " °C");
 			}
 			else
 			{
-				WriteMessage("Temperature   = -" + Math.Round((double)checked((recbuf[6] & 0x7f) * 0x100 + (int)recbuf[7]) / 10, 2).ToString() + " °C");
+				WriteMessage("Temperature   = -" + Math.Round((double)checked((recbuf[6] & 0x7f) * 0x100 + recbuf[7]) / 10, 2).ToString() + " °C");
 			}
-			WriteMessage("Total rain    = " + Math.Round((double)checked(recbuf[8] * 0x100 + (int)recbuf[9]) / 10, 2).ToString() + " mm");
+			WriteMessage("Total rain    = " + Math.Round((double)checked(recbuf[8] * 0x100 + recbuf[9]) / 10, 2).ToString() + " mm");
 			WriteSignalLevel(recbuf[10], true);
 			if ((recbuf[10] & 0xf) == 0x0)
 			{
@@ -567,14 +567,14 @@ namespace ObteRo
 					}
 			}
 			WriteMessage("Sequence nbr  = " + recbuf[3].ToString());
-			WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[5]), 2) + " decimal:" + checked(recbuf[4] * 0x100 + (int)recbuf[5]));
+			WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[5]), 2) + " decimal:" + checked(recbuf[4] * 0x100 + recbuf[5]));
 			if ((recbuf[6] & 0x80) == 0x0)
 			{
-				WriteMessage("Temperature   = " + Math.Round((double)checked(recbuf[6] * 0x100 + (int)recbuf[7]) / 10, 2).ToString() + " °C");
+				WriteMessage("Temperature   = " + Math.Round((double)checked(recbuf[6] * 0x100 + recbuf[7]) / 10, 2).ToString() + " °C");
 			}
 			else
 			{
-				WriteMessage("Temperature   = -" + Math.Round((double)checked((recbuf[6] & 0x7f) * 0x100 + (int)recbuf[7]) / 10, 2).ToString() + " °C");
+				WriteMessage("Temperature   = -" + Math.Round((double)checked((recbuf[6] & 0x7f) * 0x100 + recbuf[7]) / 10, 2).ToString() + " °C");
 			}
 			WriteSignalLevel(recbuf[8], true);
 			if ((recbuf[8] & 0xf) == 0x0)
@@ -617,7 +617,7 @@ namespace ObteRo
 					}
 			}
 			WriteMessage("Sequence nbr  = " + recbuf[3].ToString());
-			WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[5]), 2) + " decimal:" + checked(recbuf[4] * 0x100 + (int)recbuf[5]));
+			WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[5]), 2) + " decimal:" + checked(recbuf[4] * 0x100 + recbuf[5]));
 			WriteMessage("Humidity      = " + recbuf[6].ToString());
 
 			switch (recbuf[7])
@@ -787,14 +787,14 @@ namespace ObteRo
 					}
 			}
 			WriteMessage("Sequence nbr  = " + recbuf[3].ToString());
-			WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[5]), 2) + " decimal:" + checked(recbuf[4] * 0x100 + (int)recbuf[5]));
+			WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[5]), 2) + " decimal:" + checked(recbuf[4] * 0x100 + recbuf[5]));
 			if ((recbuf[6] & 0x80) == 0x0)
 			{
-				WriteMessage("Temperature   = " + Math.Round((double)checked(recbuf[6] * 0x100 + (int)recbuf[7]) / 10, 2).ToString() + " °C");
+				WriteMessage("Temperature   = " + Math.Round((double)checked(recbuf[6] * 0x100 + recbuf[7]) / 10, 2).ToString() + " °C");
 			}
 			else
 			{
-				WriteMessage("Temperature   = -" + Math.Round((double)checked((recbuf[6] & 0x7f) * 0x100 + (int)recbuf[7]) / 10, 2).ToString() + " °C");
+				WriteMessage("Temperature   = -" + Math.Round((double)checked((recbuf[6] & 0x7f) * 0x100 + recbuf[7]) / 10, 2).ToString() + " °C");
 			}
 			WriteMessage("Humidity      = " + recbuf[8].ToString());
 			switch (recbuf[9])
@@ -935,14 +935,14 @@ namespace ObteRo
 					}
 			}
 			WriteMessage("Sequence nbr  = " + recbuf[3].ToString());
-			WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[5]), 2) + " decimal:" + checked(recbuf[4] * 0x100 + (int)recbuf[5]));
+			WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[5]), 2) + " decimal:" + checked(recbuf[4] * 0x100 + recbuf[5]));
 			if ((recbuf[6] & 0x80) == 0x0)
 			{
-				WriteMessage("Temperature   = " + Math.Round((double)checked(recbuf[6] * 0x100 + (int)recbuf[7]) / 10, 2).ToString() + " °C");
+				WriteMessage("Temperature   = " + Math.Round((double)checked(recbuf[6] * 0x100 + recbuf[7]) / 10, 2).ToString() + " °C");
 			}
 			else
 			{
-				WriteMessage("Temperature   = -" + Math.Round((double)checked((recbuf[6] & 0x7f) * 0x100 + (int)recbuf[7]) / 10, 2).ToString() + " °C");
+				WriteMessage("Temperature   = -" + Math.Round((double)checked((recbuf[6] & 0x7f) * 0x100 + recbuf[7]) / 10, 2).ToString() + " °C");
 			}
 			WriteMessage("Humidity      = " + recbuf[8].ToString());
 			switch (recbuf[9])
@@ -971,7 +971,7 @@ namespace ObteRo
 						break;
 					}
 			}
-			WriteMessage("Barometer     = " + checked(recbuf[10] * 0x100 + (int)recbuf[11]).ToString() + " hPa");
+			WriteMessage("Barometer     = " + checked(recbuf[10] * 0x100 + recbuf[11]).ToString() + " hPa");
 			switch (recbuf[12])
 			{
 				case 0x0:
@@ -1085,14 +1085,14 @@ namespace ObteRo
 					}
 			}
 			WriteMessage("Sequence nbr  = " + recbuf[3].ToString());
-			WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[5]), 2) + " decimal:" + checked(recbuf[4] * 0x100 + (int)recbuf[5]));
+			WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(recbuf[5]), 2) + " decimal:" + checked(recbuf[4] * 0x100 + recbuf[5]));
 			if (recbuf[2] == 0x1)
 			{
-				WriteMessage("Rain rate     = " + checked(recbuf[6] * 0x100 + (int)recbuf[7]).ToString() + " mm/h");
+				WriteMessage("Rain rate     = " + checked(recbuf[6] * 0x100 + recbuf[7]).ToString() + " mm/h");
 			}
 			else if (recbuf[2] == 0x2)
 			{
-				WriteMessage("Rain rate     = " + ((double)checked(recbuf[6] * 0x100 + (int)recbuf[7]) / 100).ToString() + " mm/h");
+				WriteMessage("Rain rate     = " + ((double)checked(recbuf[6] * 0x100 + recbuf[7]) / 100).ToString() + " mm/h");
 			}
 			switch (recbuf[2])
 			{
@@ -1110,20 +1110,20 @@ namespace ObteRo
 					}
 				case 0x9:
 					{
-						WriteMessage("Flip count    = " + Conversions.ToString(checked(recbuf[9] * 0x100 + (int)recbuf[10])));
-						WriteMessage("Total rain    = " + Math.Round(checked(recbuf[9] * 0x100 + (int)recbuf[10]) * 0.254, 2).ToString() + " mm");
+						WriteMessage("Flip count    = " + Conversions.ToString(checked(recbuf[9] * 0x100 + recbuf[10])));
+						WriteMessage("Total rain    = " + Math.Round(checked(recbuf[9] * 0x100 + recbuf[10]) * 0.254, 2).ToString() + " mm");
 						break;
 					}
 				case 0xa:
 					{
-						WriteMessage("Flip count    = " + Conversions.ToString(checked(recbuf[9] * 0x100 + (int)recbuf[10])));
-						WriteMessage("Total rain    = " + Math.Round(checked(recbuf[9] * 0x100 + (int)recbuf[10]) * 0.1, 2).ToString() + " mm");
+						WriteMessage("Flip count    = " + Conversions.ToString(checked(recbuf[9] * 0x100 + recbuf[10])));
+						WriteMessage("Total rain    = " + Math.Round(checked(recbuf[9] * 0x100 + recbuf[10]) * 0.1, 2).ToString() + " mm");
 						break;
 					}
 
 				default:
 					{
-						WriteMessage("Total rain    = " + Math.Round((double)checked(recbuf[8] * 0x10000 + recbuf[9] * 0x100 + (int)recbuf[10]) / 10, 2).ToString() + " mm");
+						WriteMessage("Total rain    = " + Math.Round((double)checked(recbuf[8] * 0x10000 + recbuf[9] * 0x100 + recbuf[10]) / 10, 2).ToString() + " mm");
 						break;
 					}
 			}

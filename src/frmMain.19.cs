@@ -19,17 +19,17 @@ namespace ObteRo
 			{
 				this.WriteMessage("subtype       = RFXMeter counter");
 				this.WriteMessage("Sequence nbr  = " + Conversions.ToString(this.recbuf[3]));
-				this.WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + " decimal:" + Conversions.ToString((int)this.recbuf[4] * 256 + (int)this.recbuf[5]));
-				long num = unchecked((long)((ulong)this.recbuf[6] << 24)) + unchecked((long)((ulong)this.recbuf[7] << 16)) + unchecked((long)((ulong)this.recbuf[8] << 8)) + unchecked((long)this.recbuf[9]);
-				this.WriteMessage("Counter       = " + Conversions.ToString(num));
-				this.WriteMessage("if RFXPwr     = " + Conversions.ToString((double)num / 1000.0) + " kWh");
+				this.WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + " decimal:" + Conversions.ToString(this.recbuf[4] * 256 + this.recbuf[5]));
+				long counter = unchecked((long)((ulong)this.recbuf[6] << 24)) + unchecked((long)((ulong)this.recbuf[7] << 16)) + unchecked((long)((ulong)this.recbuf[8] << 8)) + unchecked((long)this.recbuf[9]);
+				this.WriteMessage("Counter       = " + Conversions.ToString(counter));
+				this.WriteMessage("if RFXPwr     = " + Conversions.ToString((double)counter / 1000.0) + " kWh");
 				break;
 			}
 			case 1:
 			{
 				this.WriteMessage("subtype       = RFXMeter new interval time set");
 				this.WriteMessage("Sequence nbr  = " + Conversions.ToString(this.recbuf[3]));
-				this.WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + " decimal:" + Conversions.ToString((int)this.recbuf[4] * 256 + (int)this.recbuf[5]));
+				this.WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + " decimal:" + Conversions.ToString(this.recbuf[4] * 256 + this.recbuf[5]));
 				this.WriteMessage("Interval time = ", false);
 				switch (this.recbuf[8])
 				{
@@ -74,16 +74,16 @@ namespace ObteRo
 					break;
 				}
 				{
-				    this.WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + " decimal:" + Conversions.ToString((int)this.recbuf[4] * 256 + (int)this.recbuf[5]));
-				    long num = (long)Math.Round((double)(((long)(this.recbuf[7] & 63) << 16) + unchecked((long)((ulong)this.recbuf[8] << 8)) + unchecked((long)this.recbuf[9])) / 1000.0);
-				    this.WriteMessage("Calibrate cnt = " + Conversions.ToString(num) + " msec");
-				    this.WriteMessage("RFXPwr        = " + Convert.ToString(Math.Round(1.0 / ((double)(16L * num) / 57600.0), 3)) + " kW", false);
+				    this.WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + " decimal:" + Conversions.ToString(this.recbuf[4] * 256 + this.recbuf[5]));
+				    long calibrateCount = (long)Math.Round((double)(((long)(this.recbuf[7] & 63) << 16) + unchecked((long)((ulong)this.recbuf[8] << 8)) + unchecked((long)this.recbuf[9])) / 1000.0);
+				    this.WriteMessage("Calibrate cnt = " + Conversions.ToString(calibrateCount) + " msec");
+				    this.WriteMessage("RFXPwr        = " + Convert.ToString(Math.Round(1.0 / ((double)(16L * calibrateCount) / 57600.0), 3)) + " kW", false);
 				}
 				break;
 			case 3:
 				this.WriteMessage("subtype       = New address set, push button for next address");
 				this.WriteMessage("Sequence nbr  = " + Conversions.ToString(this.recbuf[3]));
-				this.WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + " decimal:" + Conversions.ToString((int)this.recbuf[4] * 256 + (int)this.recbuf[5]));
+				this.WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + " decimal:" + Conversions.ToString(this.recbuf[4] * 256 + this.recbuf[5]));
 				break;
 			case 4:
             {
@@ -100,7 +100,7 @@ namespace ObteRo
                         break;
                 }
                 this.WriteMessage("Sequence nbr  = " + Conversions.ToString(this.recbuf[3]));
-                this.WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + " decimal:" + Conversions.ToString((int)this.recbuf[4] * 256 + (int)this.recbuf[5]));
+                this.WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + " decimal:" + Conversions.ToString(this.recbuf[4] * 256 + this.recbuf[5]));
                 break;
             }
 			case 11:
@@ -118,14 +118,14 @@ namespace ObteRo
                         break;
                 }
                 this.WriteMessage("Sequence nbr  = " + Conversions.ToString(this.recbuf[3]));
-                this.WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + " decimal:" + Conversions.ToString((int)this.recbuf[4] * 256 + (int)this.recbuf[5]));
+                this.WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + " decimal:" + Conversions.ToString(this.recbuf[4] * 256 + this.recbuf[5]));
                 this.WriteMessage("Counter       = " + Conversions.ToString(unchecked((long)((ulong)this.recbuf[6] << 24)) + unchecked((long)((ulong)this.recbuf[7] << 16)) + unchecked((long)((ulong)this.recbuf[8] << 8)) + unchecked((long)this.recbuf[9])));
 				break;
 			}
 			case 12:
                 this.WriteMessage("subtype       = Push the button for next mode within 5 seconds or else SET INTERVAL MODE will be entered");
 				this.WriteMessage("Sequence nbr  = " + Conversions.ToString(this.recbuf[3]));
-				this.WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + " decimal:" + Conversions.ToString((int)this.recbuf[4] * 256 + (int)this.recbuf[5]));
+				this.WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + " decimal:" + Conversions.ToString(this.recbuf[4] * 256 + this.recbuf[5]));
 				break;
 			case 13:
                 switch (this.recbuf[7] & 192)
@@ -141,17 +141,17 @@ namespace ObteRo
                         break;
                 }
                 this.WriteMessage("Sequence nbr  = " + Conversions.ToString(this.recbuf[3]));
-                this.WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + " decimal:" + Conversions.ToString((int)this.recbuf[4] * 256 + (int)this.recbuf[5]));
+                this.WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + " decimal:" + Conversions.ToString(this.recbuf[4] * 256 + this.recbuf[5]));
                 break;
 			case 14:
                 this.WriteMessage("subtype       = Push the button for next mode within 5 seconds or else SET ADDRESS MODE will be entered");
 				this.WriteMessage("Sequence nbr  = " + Conversions.ToString(this.recbuf[3]));
-				this.WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + " decimal:" + Conversions.ToString((int)this.recbuf[4] * 256 + (int)this.recbuf[5]));
+				this.WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + " decimal:" + Conversions.ToString(this.recbuf[4] * 256 + this.recbuf[5]));
 				break;
 			case 15:
                 this.WriteMessage("subtype       = RFXMeter identification");
 				this.WriteMessage("Sequence nbr  = " + Conversions.ToString(this.recbuf[3]));
-				this.WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + " decimal:" + Conversions.ToString((int)this.recbuf[4] * 256 + (int)this.recbuf[5]));
+				this.WriteMessage("ID            = " + Strings.Right("0" + Conversion.Hex(this.recbuf[4]), 2) + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + " decimal:" + Conversions.ToString(this.recbuf[4] * 256 + this.recbuf[5]));
 				this.WriteMessage("FW version    = " + Conversion.Hex(this.recbuf[8]));
 				this.WriteMessage("Interval time = ", false);
 				switch (this.recbuf[9])
@@ -382,14 +382,14 @@ namespace ObteRo
 						break;
 					case 12:
 						this.WriteMessage("                synchronization active");
-						this.WriteMessage("Cmd2          = count down is " + Conversions.ToString((byte)((int)this.recbuf[8] >> 1)) + " seconds");
+						this.WriteMessage("Cmd2          = count down is " + Conversions.ToString((byte)(this.recbuf[8] >> 1)) + " seconds");
 						break;
 					case 14:
 						this.WriteMessage("                test, drive valve and produce an audible signal");
 						break;
 					case 15:
 						this.WriteMessage("                pair valve (cmd2 bit 7-1 is count down in seconds, bit 0=1)");
-						this.WriteMessage("Cmd2          = count down is " + Conversions.ToString((byte)((int)this.recbuf[8] >> 1)) + " seconds");
+						this.WriteMessage("Cmd2          = count down is " + Conversions.ToString((byte)(this.recbuf[8] >> 1)) + " seconds");
 						break;
 					default:
 						this.WriteMessage("ERROR: Unknown command = " + Strings.Right("0" + Conversion.Hex(this.recbuf[7]), 2));
@@ -450,14 +450,14 @@ namespace ObteRo
 			this.WriteMessage("Sequence nbr  = " + Conversions.ToString(this.recbuf[3]));
 			this.WriteMessage("ID1           = " + Strings.Right("0" + Conversion.Hex(this.recbuf[4]), 2) + " decimal:" + Conversions.ToString(this.recbuf[4]));
 			this.WriteMessage("ID2           = " + Strings.Right("0" + Conversion.Hex(this.recbuf[5]), 2) + " decimal:" + Conversions.ToString(this.recbuf[5]));
-			this.WriteMessage("Level         = " + Conversions.ToString((int)this.recbuf[7] * 256 + (int)this.recbuf[8]) + " cm");
+			this.WriteMessage("Level         = " + Conversions.ToString(this.recbuf[7] * 256 + this.recbuf[8]) + " cm");
 			if ((this.recbuf[9] & 128) == 0)
 			{
-				this.WriteMessage("Temperature   = " + Conversions.ToString(Math.Round((double)((int)this.recbuf[9] * 256 + (int)this.recbuf[10]) / 10.0, 2)) + " °C");
+				this.WriteMessage("Temperature   = " + Conversions.ToString(Math.Round((double)(this.recbuf[9] * 256 + this.recbuf[10]) / 10.0, 2)) + " °C");
 			}
 			else
 			{
-				this.WriteMessage("Temperature   = -" + Conversions.ToString(Math.Round((double)(((int)this.recbuf[9] & 127) * 256 + (int)this.recbuf[10]) / 10.0, 2)) + " °C");
+				this.WriteMessage("Temperature   = -" + Conversions.ToString(Math.Round((double)((this.recbuf[9] & 127) * 256 + this.recbuf[10]) / 10.0, 2)) + " °C");
 			}
 			this.WriteSignalLevel(this.recbuf[13], true);
 			if ((this.recbuf[13] & 15) == 0)
