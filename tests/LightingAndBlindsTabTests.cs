@@ -5,8 +5,8 @@ using Xunit;
 
 namespace ObteRo.Tests
 {
-    // Device tabs, part 1: each send builds its packet from the tab's inputs.
-    public class TabTests1
+    // Lighting, chime, fan, curtain, blinds, RFY, Hunter and DDxxxx tabs: each send builds its packet from the tab's inputs.
+    public class LightingAndBlindsTabTests
     {
         internal static byte[] P(byte[] sent, params byte[] expected)
         {

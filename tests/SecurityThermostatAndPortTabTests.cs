@@ -3,12 +3,13 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
-using static ObteRo.Tests.TabTests1;
+using static ObteRo.Tests.LightingAndBlindsTabTests;
 
 namespace ObteRo.Tests
 {
-    // Device tabs, part 2: each send builds its packet from the tab's inputs.
-    public class TabTests2
+    // HomeConfort, Edisio, Honeywell, Funkbus, security, camera, remote, thermostat, radiator, FS20, port and internal tabs:
+    // each send builds its packet from the tab's inputs.
+    public class SecurityThermostatAndPortTabTests
     {
         [Fact]
         public void HomeConfort()
