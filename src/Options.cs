@@ -1,7 +1,4 @@
 using System;
-using System.ComponentModel;
-using System.Diagnostics;
-using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 
@@ -274,7 +271,7 @@ namespace ObteRo
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(COMports_SelectedIndexChanged);
+				EventHandler value2 = new EventHandler(Serialports_SelectedIndexChanged);
 				if (_Serialports != null) {
 					_Serialports.SelectedIndexChanged -= value2;
 				}
@@ -335,7 +332,7 @@ namespace ObteRo
 			IPnumber.Focus();
 		}
 
-		private void COMports_SelectedIndexChanged(Object sender, EventArgs e)
+		private void Serialports_SelectedIndexChanged(Object sender, EventArgs e)
 		{
 			RadioButtonUSB.Checked = true;
 		}

@@ -1,7 +1,3 @@
-using System;
-using System.Windows.Forms;
-using Microsoft.VisualBasic;
-
 namespace ObteRo
 {
 	public partial class frmMain : System.Windows.Forms.Form

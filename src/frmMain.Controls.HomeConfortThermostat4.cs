@@ -1,5 +1,3 @@
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;

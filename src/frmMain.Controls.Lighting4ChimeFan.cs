@@ -202,7 +202,7 @@ namespace ObteRo
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler obj = ButtonSaveSettings_Click_1;
+                global::System.EventHandler obj = ButtonSaveSettings_Click;
                 var tempButton = _ButtonSaveSettings;
                 if (tempButton is not null)
                 {

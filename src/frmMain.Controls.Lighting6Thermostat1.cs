@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Microsoft.VisualBasic.CompilerServices;
-using ObteRo;
 using System.Windows.Forms;
 namespace ObteRo
 {

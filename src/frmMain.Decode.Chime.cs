@@ -1,6 +1,3 @@
-using System.IO.Ports;
-using System.Text;
-
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;

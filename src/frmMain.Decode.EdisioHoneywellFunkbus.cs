@@ -1,11 +1,7 @@
 using System;
-using System.IO.Ports;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
-using File = System.IO.File;
-    
+
 namespace ObteRo
 {
     public partial class frmMain : Form

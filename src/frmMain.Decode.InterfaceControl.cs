@@ -1,5 +1,3 @@
-using System.IO.Ports;
-using System.Timers;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;

@@ -1,4 +1,3 @@
-using System.IO.Ports;
 using System.Media;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;

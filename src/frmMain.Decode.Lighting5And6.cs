@@ -1,9 +1,5 @@
 using System;
-using System.Threading;
-using System.IO.Ports;
-using System.Drawing;
 using System.Windows.Forms;
-using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 

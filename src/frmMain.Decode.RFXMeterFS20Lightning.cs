@@ -1,6 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
-using System.IO.Ports;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;

@@ -1,11 +1,6 @@
 using System;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
-using System.Runtime.CompilerServices;
-using System.Windows.Forms;
-using System.Net.Sockets;
-using static System.Net.Mime.MediaTypeNames;
-using System.IO.Ports;
 namespace ObteRo
 {
 	public partial class frmMain : System.Windows.Forms.Form

@@ -1,5 +1,3 @@
-using System.Windows.Forms;
-
 namespace ObteRo
 {
     public partial class frmMain : System.Windows.Forms.Form

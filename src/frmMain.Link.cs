@@ -1,9 +1,7 @@
 using System;
-using System.Diagnostics;
 using System.IO.Ports;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using System.Net.Sockets;
 using System.Windows.Forms;
 
 namespace ObteRo

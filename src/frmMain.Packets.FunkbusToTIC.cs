@@ -1,9 +1,4 @@
-using Microsoft.VisualBasic;
 using System;
-using System.CodeDom;
-using System.ComponentModel;
-using System.IO.Ports;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 

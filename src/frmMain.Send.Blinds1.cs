@@ -1,6 +1,5 @@
 namespace ObteRo
 {
-	using System;
 	using System.Windows.Forms;
 	using Microsoft.VisualBasic;
 	

@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using System.IO.Ports;
-using System.Threading;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-
-using Microsoft.Win32;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace ObteRo

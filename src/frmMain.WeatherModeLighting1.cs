@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using System.IO.Ports;
 
 namespace ObteRo
 {
@@ -368,7 +367,7 @@ namespace ObteRo
 
      
 
-        private void ButtonSaveSettings_Click_1(object sender, EventArgs e)
+        private void ButtonSaveSettings_Click(object sender, EventArgs e)
         {
             string @string = "Save Settings";
             SendCommand((byte)ICMD.cmdSAVE, ref @string);

@@ -1,15 +1,7 @@
-using Microsoft.VisualBasic;
 using System;
 using System.ComponentModel;
-using System.IO.Ports;
-using System.Net.Sockets;
 using System.Runtime.CompilerServices;
-using System.Threading;
 using System.Windows.Forms;
-using System.Diagnostics.CodeAnalysis;
-using static System.Windows.Forms.ListView;
-using System.Net.NetworkInformation;
-using static System.Console;
 
 namespace ObteRo
 {
