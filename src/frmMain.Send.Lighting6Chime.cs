@@ -31,8 +31,7 @@ namespace ObteRo
                 }
                 else
                 {
-                    ComboBox seqNbrCombo = selLighting6SeqNbr;
-                    seqNbrCombo.SelectedIndex = checked(seqNbrCombo.SelectedIndex + 1);
+                    selLighting6SeqNbr.SelectedIndex = checked(selLighting6SeqNbr.SelectedIndex + 1);
                 }
                 LightingMessage[10] = checked((byte)selLighting6SeqNbr2.SelectedIndex);
                 if (selLighting6SeqNbr2.SelectedIndex != 0)
@@ -43,8 +42,7 @@ namespace ObteRo
                     }
                     else
                     {
-                        ComboBox seqNbr2Combo = selLighting6SeqNbr2;
-                        seqNbr2Combo.SelectedIndex = checked(seqNbr2Combo.SelectedIndex + 1);
+                        selLighting6SeqNbr2.SelectedIndex = checked(selLighting6SeqNbr2.SelectedIndex + 1);
                     }
                 }
             }
@@ -58,8 +56,7 @@ namespace ObteRo
                 }
                 else
                 {
-                    ComboBox seqNbrCombo = selLighting6SeqNbr;
-                    seqNbrCombo.SelectedIndex = checked(seqNbrCombo.SelectedIndex + 1);
+                    selLighting6SeqNbr.SelectedIndex = checked(selLighting6SeqNbr.SelectedIndex + 1);
                 }
                 LightingMessage[10] = 0;
             }
@@ -77,44 +74,41 @@ namespace ObteRo
                     {
                         selChimeID1.Enabled = false;
                         selChimeID1.Visible = false;
-                        ComboBox id2Combo = selChimeID2;
-                        id2Combo.Visible = true;
-                        id2Combo.Enabled = true;
-                        id2Combo.Items.Clear();
+                        selChimeID2.Visible = true;
+                        selChimeID2.Enabled = true;
+                        selChimeID2.Items.Clear();
                         var i = 0;
                         do
                         {
-                            id2Combo.Items.Add(Strings.Right(("0" + Conversion.Hex(i)), 2));
+                            selChimeID2.Items.Add(Strings.Right(("0" + Conversion.Hex(i)), 2));
                             i = checked(i + 1);
                         } while (i <= 255);
-                        id2Combo = null;
                         selChimeID2.SelectedIndex = 0;
                         selChimeID3.Enabled = false;
                         selChimeID3.Visible = false;
                         selChimeID4.Enabled = false;
                         selChimeID4.Visible = false;
-                        ComboBox soundCombo = selChimeSound;
-                        soundCombo.Enabled = true;
-                        soundCombo.Visible = true;
-                        soundCombo.Items.Clear();
-                        soundCombo.Items.Add("Sound 0");
-                        soundCombo.Items.Add("Sound 1 SX21 Tubular 3 notes");
-                        soundCombo.Items.Add("Sound 2 SX21 Solo");
-                        soundCombo.Items.Add("Sound 3 SX21 Big Ben");
-                        soundCombo.Items.Add("Sound 4");
-                        soundCombo.Items.Add("Sound 5 SX21 Tubular 2 notes");
-                        soundCombo.Items.Add("Sound 6 SX21 Tubular 2 notes");
-                        soundCombo.Items.Add("Sound 7");
-                        soundCombo.Items.Add("Sound 8");
-                        soundCombo.Items.Add("Sound 9 SX21 Solo");
-                        soundCombo.Items.Add("Sound 10");
-                        soundCombo.Items.Add("Sound 11");
-                        soundCombo.Items.Add("Sound 12");
-                        soundCombo.Items.Add("Sound 13 SX21 Tubular 3 notes");
-                        soundCombo.Items.Add("Sound 14 SX21 Big Ben");
-                        soundCombo.Items.Add("Sound 15");
-                        soundCombo.Enabled = true;
-                        soundCombo.SelectedIndex = 0;
+                        selChimeSound.Enabled = true;
+                        selChimeSound.Visible = true;
+                        selChimeSound.Items.Clear();
+                        selChimeSound.Items.Add("Sound 0");
+                        selChimeSound.Items.Add("Sound 1 SX21 Tubular 3 notes");
+                        selChimeSound.Items.Add("Sound 2 SX21 Solo");
+                        selChimeSound.Items.Add("Sound 3 SX21 Big Ben");
+                        selChimeSound.Items.Add("Sound 4");
+                        selChimeSound.Items.Add("Sound 5 SX21 Tubular 2 notes");
+                        selChimeSound.Items.Add("Sound 6 SX21 Tubular 2 notes");
+                        selChimeSound.Items.Add("Sound 7");
+                        selChimeSound.Items.Add("Sound 8");
+                        selChimeSound.Items.Add("Sound 9 SX21 Solo");
+                        selChimeSound.Items.Add("Sound 10");
+                        selChimeSound.Items.Add("Sound 11");
+                        selChimeSound.Items.Add("Sound 12");
+                        selChimeSound.Items.Add("Sound 13 SX21 Tubular 3 notes");
+                        selChimeSound.Items.Add("Sound 14 SX21 Big Ben");
+                        selChimeSound.Items.Add("Sound 15");
+                        selChimeSound.Enabled = true;
+                        selChimeSound.SelectedIndex = 0;
                         cbxChime1.Enabled = false;
                         cbxChime1.Visible = false;
                         cbxChime2.Enabled = false;
@@ -142,17 +136,15 @@ namespace ObteRo
                         selChimeID4.Visible = false;
                         selChimeSound.Enabled = false;
                         selChimeSound.Visible = false;
-                        ComboBox soundCombo = selChimeSound;
-                        soundCombo.Visible = false;
-                        soundCombo.Enabled = false;
-                        soundCombo.Items.Clear();
+                        selChimeSound.Visible = false;
+                        selChimeSound.Enabled = false;
+                        selChimeSound.Items.Clear();
                         var i = 0;
                         do
                         {
-                            soundCombo.Items.Add(Strings.Right(("0" + Conversion.Hex(i)), 2));
+                            selChimeSound.Items.Add(Strings.Right(("0" + Conversion.Hex(i)), 2));
                             i = checked(i + 1);
                         } while (i <= 255);
-                        soundCombo = null;
                         cbxChime1.Enabled = true;
                         cbxChime1.Visible = true;
                         cbxChime2.Enabled = true;
@@ -170,17 +162,15 @@ namespace ObteRo
 
                 case 2:
                     {
-                        ComboBox id1Combo = selChimeID1;
-                        id1Combo.Visible = true;
-                        id1Combo.Enabled = true;
-                        id1Combo.Items.Clear();
+                        selChimeID1.Visible = true;
+                        selChimeID1.Enabled = true;
+                        selChimeID1.Items.Clear();
                         var i = 0;
                         do
                         {
-                            id1Combo.Items.Add(Strings.Right(("0" + Conversion.Hex(i)), 2));
+                            selChimeID1.Items.Add(Strings.Right(("0" + Conversion.Hex(i)), 2));
                             i = checked(i + 1);
                         } while (i <= 3);
-                        id1Combo = null;
                         selChimeID2.Enabled = true;
                         selChimeID2.Visible = true;
                         selChimeID3.Enabled = true;
@@ -209,18 +199,16 @@ namespace ObteRo
 
                 case 3:
                     {
-                        ComboBox id1Combo = selChimeID1;
-                        id1Combo.Enabled = true;
-                        id1Combo.Visible = true;
-                        id1Combo.Items.Clear();
+                        selChimeID1.Enabled = true;
+                        selChimeID1.Visible = true;
+                        selChimeID1.Items.Clear();
                         var i = 0;
                         do
                         {
-                            id1Combo.Items.Add(Strings.Right(("0" + Conversion.Hex(i)), 2));
+                            selChimeID1.Items.Add(Strings.Right(("0" + Conversion.Hex(i)), 2));
                             i = checked(i + 1);
                         } while (i <= 1);
-                        id1Combo.SelectedIndex = 0;
-                        id1Combo = null;
+                        selChimeID1.SelectedIndex = 0;
                         selChimeID2.Enabled = true;
                         selChimeID2.Visible = true;
                         selChimeID3.Enabled = true;
@@ -229,20 +217,19 @@ namespace ObteRo
                         selChimeID3.SelectedIndex = 0;
                         selChimeID4.Enabled = false;
                         selChimeID4.Visible = false;
-                        ComboBox soundCombo = selChimeSound;
-                        soundCombo.Enabled = true;
-                        soundCombo.Visible = true;
-                        soundCombo.Items.Clear();
-                        soundCombo.Items.Add("Sound 0");
-                        soundCombo.Items.Add("Sound 1");
-                        soundCombo.Items.Add("Sound 2");
-                        soundCombo.Items.Add("Sound 3");
-                        soundCombo.Items.Add("Sound 4");
-                        soundCombo.Items.Add("Sound 5");
-                        soundCombo.Items.Add("Sound 6");
-                        soundCombo.Items.Add("Sound 7");
-                        soundCombo.Enabled = true;
-                        soundCombo.SelectedIndex = 0;
+                        selChimeSound.Enabled = true;
+                        selChimeSound.Visible = true;
+                        selChimeSound.Items.Clear();
+                        selChimeSound.Items.Add("Sound 0");
+                        selChimeSound.Items.Add("Sound 1");
+                        selChimeSound.Items.Add("Sound 2");
+                        selChimeSound.Items.Add("Sound 3");
+                        selChimeSound.Items.Add("Sound 4");
+                        selChimeSound.Items.Add("Sound 5");
+                        selChimeSound.Items.Add("Sound 6");
+                        selChimeSound.Items.Add("Sound 7");
+                        selChimeSound.Enabled = true;
+                        selChimeSound.SelectedIndex = 0;
                         cbxChime1.Enabled = false;
                         cbxChime1.Visible = false;
                         cbxChime2.Enabled = false;
@@ -261,17 +248,15 @@ namespace ObteRo
                 case 4:
                 case 5:
                     {
-                        ComboBox id1Combo = selChimeID1;
-                        id1Combo.Visible = true;
-                        id1Combo.Enabled = true;
-                        id1Combo.Items.Clear();
+                        selChimeID1.Visible = true;
+                        selChimeID1.Enabled = true;
+                        selChimeID1.Items.Clear();
                         var i = 0;
                         do
                         {
-                            id1Combo.Items.Add(Strings.Right(("0" + Conversion.Hex(i)), 2));
+                            selChimeID1.Items.Add(Strings.Right(("0" + Conversion.Hex(i)), 2));
                             i = checked(i + 1);
                         } while (i <= 255);
-                        id1Combo = null;
                         selChimeID2.Enabled = true;
                         selChimeID2.Visible = true;
                         selChimeID3.Enabled = true;
@@ -300,32 +285,28 @@ namespace ObteRo
 
                 case 6:
                     {
-                        ComboBox id1Combo = selChimeID1;
-                        id1Combo.Visible = true;
-                        id1Combo.Enabled = true;
-                        id1Combo.Items.Clear();
+                        selChimeID1.Visible = true;
+                        selChimeID1.Enabled = true;
+                        selChimeID1.Items.Clear();
                         var i = 0;
                         do
                         {
-                            id1Combo.Items.Add(Strings.Right(("0" + Conversion.Hex(i)), 2));
+                            selChimeID1.Items.Add(Strings.Right(("0" + Conversion.Hex(i)), 2));
                             i = checked(i + 1);
                         } while (i <= 255);
-                        id1Combo = null;
                         selChimeID2.Enabled = true;
                         selChimeID2.Visible = true;
                         selChimeID3.Enabled = true;
                         selChimeID3.Visible = true;
-                        ComboBox id4Combo = selChimeID4;
-                        id4Combo.Visible = true;
-                        id4Combo.Enabled = true;
-                        id4Combo.Items.Clear();
+                        selChimeID4.Visible = true;
+                        selChimeID4.Enabled = true;
+                        selChimeID4.Items.Clear();
                         var j = 0;
                         do
                         {
-                            id4Combo.Items.Add(Strings.Right(("0" + Conversion.Hex(j)), 2));
+                            selChimeID4.Items.Add(Strings.Right(("0" + Conversion.Hex(j)), 2));
                             j = checked(j + 1);
                         } while (j <= 3);
-                        id4Combo = null;
                         selChimeID1.SelectedIndex = 0;
                         selChimeID2.SelectedIndex = 0;
                         selChimeID3.SelectedIndex = 0;
@@ -349,32 +330,28 @@ namespace ObteRo
 
                 case 7:
                     {
-                        ComboBox id1Combo = selChimeID1;
-                        id1Combo.Visible = true;
-                        id1Combo.Enabled = true;
-                        id1Combo.Items.Clear();
+                        selChimeID1.Visible = true;
+                        selChimeID1.Enabled = true;
+                        selChimeID1.Items.Clear();
                         var i = 0;
                         do
                         {
-                            id1Combo.Items.Add(Strings.Right(("0" + Conversion.Hex(i)), 2));
+                            selChimeID1.Items.Add(Strings.Right(("0" + Conversion.Hex(i)), 2));
                             i = checked(i + 1);
                         } while (i <= 255);
-                        id1Combo = null;
                         selChimeID2.Enabled = true;
                         selChimeID2.Visible = true;
                         selChimeID3.Enabled = true;
                         selChimeID3.Visible = true;
-                        ComboBox id4Combo = selChimeID4;
-                        id4Combo.Visible = true;
-                        id4Combo.Enabled = true;
-                        id4Combo.Items.Clear();
+                        selChimeID4.Visible = true;
+                        selChimeID4.Enabled = true;
+                        selChimeID4.Items.Clear();
                         var j = 0;
                         do
                         {
-                            id4Combo.Items.Add(Strings.Right(("0" + Conversion.Hex(j)), 2));
+                            selChimeID4.Items.Add(Strings.Right(("0" + Conversion.Hex(j)), 2));
                             j = checked(j + 1);
                         } while (j <= 255);
-                        id4Combo = null;
                         selChimeID1.SelectedIndex = 0;
                         selChimeID2.SelectedIndex = 0;
                         selChimeID3.SelectedIndex = 0;
