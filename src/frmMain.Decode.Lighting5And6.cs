@@ -10,8 +10,7 @@ namespace ObteRo
         private void decode_Lighting5(bool dBm)
         {
             WriteMessage("Packettype" + "    = Lighting5");
-            byte recbuf = this.recbuf[2];
-            switch (recbuf)
+            switch (this.recbuf[2])
             {
                 case 0:
                     {
@@ -818,8 +817,7 @@ namespace ObteRo
         private void decode_Lighting6(bool dBm)
         {
             WriteMessage("Packettype" + "    = Lighting6");
-            byte recbuf = this.recbuf[2];
-            switch (recbuf)
+            switch (this.recbuf[2])
             {
                 case 0:
                     {

@@ -315,6 +315,11 @@ namespace ObteRo
             }
         }
 
+        /// <summary>
+        /// Internal code for serial handling
+        /// </summary>
+        private delegate void ProcessInvoker(Byte sComChar);
+
         // Call back when TCP data is received
         private void TCPDataReceived(System.IAsyncResult ar)
         {

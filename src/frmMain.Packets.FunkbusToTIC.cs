@@ -1950,10 +1950,5 @@ namespace ObteRo
 			///<summary>packettype = pTypeWATER (pTypeWATER = 0x5F)</summary>
 			pTypeWATER = 95,
 		}
-		
-		/// <summary>
-		/// Internal code for serial handling
-		/// </summary>
-		private delegate void ProcessInvoker(Byte sComChar);
 	}
 }
