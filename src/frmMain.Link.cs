@@ -12,7 +12,7 @@ namespace ObteRo
         {
             switch (BytTrxType)
             {
-                case 0x50: //interface messages
+                case (byte)IRESPONSE.trxType310: //interface messages
                     cbxmsg3_7.Text = "undec on";
                     cbxmsg3_6.Text = "";
                     cbxmsg3_5.Text = "";
@@ -46,7 +46,7 @@ namespace ObteRo
                     cbxmsg6_1.Text = "";
                     cbxmsg6_0.Text = "";
                     break;
-                case 0x51: //receiver/transmitter
+                case (byte)IRESPONSE.trxType315: //receiver/transmitter
                     TabSecurity1.Visible = true;
                     cbxmsg3_7.Text = "undec on";
                     cbxmsg3_6.Text = "";
@@ -81,7 +81,7 @@ namespace ObteRo
                     cbxmsg6_1.Text = "";
                     cbxmsg6_0.Text = "Keeloq";
                     break;
-                case 0x54: //transmitter
+                case (byte)IRESPONSE.trxType43342: //transmitter
                     cbxmsg3_7.Text = "undec on";
                     cbxmsg3_6.Text = "";
                     cbxmsg3_5.Text = "";
@@ -115,8 +115,8 @@ namespace ObteRo
                     cbxmsg6_1.Text = "";
                     cbxmsg6_0.Text = "";
                     break;
-                case 0x52: //receiver
-                case 0x53:
+                case (byte)IRESPONSE.recType43392: //receiver
+                case (byte)IRESPONSE.trxType43392:
                     cbxmsg3_7.Text = "undec on";
                     cbxmsg3_6.Text = "old(Imagintronix,Opus)";
                     cbxmsg3_5.Text = "Byron SX/BY, SelectPlus";
@@ -150,7 +150,7 @@ namespace ObteRo
                     cbxmsg6_1.Text = "HomeConfort,Fan";
                     cbxmsg6_0.Text = "Keeloq";
                     break;
-                case 0x5F: //Transmitter
+                case (byte)IRESPONSE.trxType43450: //Transmitter
                     cbxmsg3_7.Text = "undec on";
                     cbxmsg3_6.Text = "";
                     cbxmsg3_5.Text = "";
@@ -184,7 +184,7 @@ namespace ObteRo
                     cbxmsg6_1.Text = "";
                     cbxmsg6_0.Text = "";
                     break;
-                case 0x55: //Receiver
+                case (byte)IRESPONSE.trxType868: //Receiver
                     cbxmsg3_7.Text = "debug";
                     cbxmsg3_6.Text = "Alecto ACH2010";
                     cbxmsg3_5.Text = "FineOffset";
@@ -224,12 +224,12 @@ namespace ObteRo
                     cbxmsg7_3.Text = "";
                     selDavisID.Text = "0";
                     break;
-                case 0x56: //Sensors
-                case 0x57:
-                case 0x58:
-                case 0x59:
-                case 0x5A:
-                case 0x5B:
+                case (byte)IRESPONSE.recType86800FSK: //Sensors
+                case (byte)IRESPONSE.recType86830:
+                case (byte)IRESPONSE.recType86830FSK:
+                case (byte)IRESPONSE.recType86835:
+                case (byte)IRESPONSE.recType86835FSK:
+                case (byte)IRESPONSE.recType86895:
                     cbxmsg3_7.Text = "debug";
                     cbxmsg3_6.Text = "";
                     cbxmsg3_5.Text = "";
@@ -269,8 +269,8 @@ namespace ObteRo
                     cbxmsg7_3.Text = "";
                     selDavisID.Text = "0";
                     break;
-                case 0x5C:
-                case 0x5D:
+                case (byte)IRESPONSE.trxTypeIOT433:
+                case (byte)IRESPONSE.trxTypeIOT868:
                     break;
                 default:
                     cbxmsg3_7.Text = "";

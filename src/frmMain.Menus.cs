@@ -416,7 +416,7 @@ namespace ObteRo
 
         private void setRadioButtons(byte BytTrxType)
         {
-            if (BytTrxType == (int)'T' | BytTrxType == (int)'S' | BytTrxType == (int)'_')
+            if (BytTrxType == (byte)IRESPONSE.trxType43342 | BytTrxType == (byte)IRESPONSE.trxType43392 | BytTrxType == (byte)IRESPONSE.trxType43450)
             {
                 btnLighting1.Enabled = true;
                 btnLighting2.Enabled = true;
@@ -448,7 +448,7 @@ namespace ObteRo
                 btnThermostat4.Enabled = true;
                 btnFS20.Enabled = false;
             }
-            else if (BytTrxType == (int)'P' | BytTrxType == (int)'Q')
+            else if (BytTrxType == (byte)IRESPONSE.trxType310 | BytTrxType == (byte)IRESPONSE.trxType315)
             {
                 btnLighting1.Enabled = true;
                 btnLighting2.Enabled = false;
@@ -511,7 +511,7 @@ namespace ObteRo
             Clear_Checkboxes();
             switch (BytTrxType)
             {
-                case (int)'P':
+                case (byte)IRESPONSE.trxType310:
                     {
                         selFrequency.Items.Clear();
                         selFrequency.Items.Add("310");
@@ -523,7 +523,7 @@ namespace ObteRo
                         break;
                     }
 
-                case (int)'Q':
+                case (byte)IRESPONSE.trxType315:
                     {
                         selFrequency.Items.Clear();
                         selFrequency.Items.Add("310");
@@ -535,7 +535,7 @@ namespace ObteRo
                         break;
                     }
 
-                case (int)'R':
+                case (byte)IRESPONSE.recType43392:
                     {
                         selFrequency.Items.Clear();
                         selFrequency.Items.Add("433.92");
@@ -545,7 +545,7 @@ namespace ObteRo
                         break;
                     }
 
-                case (int)'T':
+                case (byte)IRESPONSE.trxType43342:
                     {
                         selFrequency.Items.Clear();
                         selFrequency.Items.Add("433.42");
@@ -557,7 +557,7 @@ namespace ObteRo
                         break;
                     }
 
-                case (int)'S':
+                case (byte)IRESPONSE.trxType43392:
                     {
                         selFrequency.Items.Clear();
                         if (bytFWtype > 4)
@@ -577,7 +577,7 @@ namespace ObteRo
                         break;
                     }
 
-                case (int)'_':
+                case (byte)IRESPONSE.trxType43450:
                     {
                         selFrequency.Items.Clear();
                         selFrequency.Items.Add("433.42");
@@ -589,7 +589,7 @@ namespace ObteRo
                         break;
                     }
 
-                case (int)'U':
+                case (byte)IRESPONSE.trxType868:
                     {
                         selFrequency.Items.Clear();
                         selFrequency.Items.Add("868");
@@ -599,12 +599,12 @@ namespace ObteRo
                         break;
                     }
 
-                case (int)'V':
-                case (int)'W':
-                case (int)'X':
-                case (int)'Y':
-                case (int)'Z':
-                case (int)'[':
+                case (byte)IRESPONSE.recType86800FSK:
+                case (byte)IRESPONSE.recType86830:
+                case (byte)IRESPONSE.recType86830FSK:
+                case (byte)IRESPONSE.recType86835:
+                case (byte)IRESPONSE.recType86835FSK:
+                case (byte)IRESPONSE.recType86895:
                     {
                         selFrequency.Items.Clear();
                         selFrequency.Items.Add("868");
@@ -614,7 +614,7 @@ namespace ObteRo
                         break;
                     }
 
-                case (int)'\\':
+                case (byte)IRESPONSE.trxTypeIOT433:
                     {
                         selFrequency.Items.Clear();
                         selFrequency.Items.Add("433");
@@ -625,7 +625,7 @@ namespace ObteRo
                         break;
                     }
 
-                case (int)']':
+                case (byte)IRESPONSE.trxTypeIOT868:
                     {
                         selFrequency.Items.Clear();
                         selFrequency.Items.Add("433");

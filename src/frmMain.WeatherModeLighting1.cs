@@ -573,33 +573,33 @@ namespace ObteRo
                     switch (this.selFrequency.SelectedIndex)
                     {
                         case 0:
-                            Set_labels(0x50);
+                            Set_labels((byte)IRESPONSE.trxType310);
                             break;
                         case 1:
-                            Set_labels(0x51);
+                            Set_labels((byte)IRESPONSE.trxType315);
                             break;
                     }
                     break;
                 case "RFXrec4":
-                    Set_labels(0x52);
+                    Set_labels((byte)IRESPONSE.recType43392);
                     break;
                 case "RFXtrx4":
                     switch (this.selFrequency.SelectedIndex)
                     {
                         case 0:
-                            Set_labels(0x54);
+                            Set_labels((byte)IRESPONSE.trxType43342);
                             break;
                         case 1:
-                            Set_labels(0x53);
+                            Set_labels((byte)IRESPONSE.trxType43392);
                             break;
                         case 2:
-                            Set_labels(0x5F); //FSK only
+                            Set_labels((byte)IRESPONSE.trxType43450); //FSK only
                             break;
                     }
 
                     break;
                 case "RFXtrx8":
-                    Set_labels(0x55);
+                    Set_labels((byte)IRESPONSE.trxType868);
                     break;
                 default:
                     switch (Strings.Left(this.TextBoxTransceiverType.Text, 6))
@@ -608,18 +608,18 @@ namespace ObteRo
                             switch (this.selFrequency.SelectedIndex)
                             {
                                 case 0:
-                                    Set_labels(0x54);
+                                    Set_labels((byte)IRESPONSE.trxType43342);
                                     break;
                                 case 1:
-                                    Set_labels(0x53);
+                                    Set_labels((byte)IRESPONSE.trxType43392);
                                     break;
                                 case 2:
-                                    Set_labels(0x5F); //FSK only
+                                    Set_labels((byte)IRESPONSE.trxType43450); //FSK only
                                     break;
                             }
                             break;
                         case "RFX868":
-                            Set_labels(0x55);
+                            Set_labels((byte)IRESPONSE.trxType868);
                             break;
                         default:
                             return;
