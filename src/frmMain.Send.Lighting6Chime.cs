@@ -136,8 +136,6 @@ namespace ObteRo
                         selChimeID4.Visible = false;
                         selChimeSound.Enabled = false;
                         selChimeSound.Visible = false;
-                        selChimeSound.Visible = false;
-                        selChimeSound.Enabled = false;
                         selChimeSound.Items.Clear();
                         var i = 0;
                         do
